@@ -1,0 +1,48 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+
+/// <summary>
+/// Loading screen that loads the Main scene in the background and shows its progress as a
+/// percentage.
+/// </summary>
+public class Loading : MonoBehaviour 
+{
+	#region Attributes
+
+	private AsyncOperation mAsync;
+	private Text mLoading;
+
+	public Text ValueText;
+
+	#endregion
+
+	private void Awake()
+	{
+		this.mLoading = GameObject.Find("/Canvas/Panel/Loading").GetComponent<Text>();
+	}
+	
+	// Use this for initialization
+	private void Start () 
+	{
+		Localization.Init();
+		this.mLoading.text = Localization.Get(TranslateState.Loading);
+
+		this.mAsync = SceneManager.LoadSceneAsync("Main");
+	}
+	
+	// Update is called once per frame
+	private void Update () 
+	{
+		float p = this.mAsync.progress * 100;
+
+		// Async progress stops at 0.9 until the scene activates, so it is scaled up to reach 100.
+		// For example 0.45 becomes 45 / 0.9 = 50%.
+		float g = p / 0.9f;
+
+		int i = Mathf.CeilToInt(g);
+		i = Mathf.Clamp(i, 0, 100);
+
+		this.ValueText.text = i + "%";
+	}
+}

@@ -1,0 +1,36 @@
+using UnityEngine;
+
+public class PanelCoins : PanelMain
+{
+	/// <summary>
+	/// Activated for Awake and turned off in Start, so the panel is set up but starts hidden.
+	/// </summary>
+	public override void Awake()
+	{
+		base.Awake();
+		base.gameObject.SetActive(true);
+	}
+
+	public override void Start()
+	{
+		base.Start();
+		base.gameObject.SetActive(false);
+	}
+
+	public void SetCoins()
+	{
+		foreach (Transform item in base.transform)
+		{
+			CoinItem component = item.GetComponent<CoinItem>();
+			if (component != null)
+			{
+				component.Set();
+			}
+		}
+	}
+
+	public override void Back()
+	{
+		SelectChildPanelNoHome(Interface.mPanelOptions.mPanelMain);
+	}
+}

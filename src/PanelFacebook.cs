@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Uses PanelMain behaviour unchanged.
+/// </summary>
+public class PanelFacebook : PanelMain
+{
+}

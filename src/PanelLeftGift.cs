@@ -1,0 +1,5 @@
+/// <summary>
+/// Side panel shown for gifts; it adds no behaviour to PanelSide.
+/// </summary>
+public class PanelLeftGift : PanelSide {  
+}
