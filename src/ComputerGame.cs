@@ -132,7 +132,7 @@ public class ComputerGame : MonoBehaviour
 		Interface.mPanelLeftRepair.Show();
 		Interface.mPanelRight.HideSilent();
 		Interface.mPanelLeft.HideSilent();
-		Interface.mPanelTop.SetButtons (false,(int)PanelTop.Button.E);
+		Interface.mPanelTop.SetButtons (false,2);
 		Interface.HideTextDown();
 		Interface.mPanelRightSingle.Show();
 		Interface.mPanelRightSingle.onClick(Hide);
@@ -373,7 +373,7 @@ public class ComputerGame : MonoBehaviour
 		Interface.ShowTextDown();
 		Reset();
 		Interface.mPanelDetached.Select(Interface.mPanelDetached.mSelected);
-		Interface.mPanelTop.SetButtons (true,(int)PanelTop.Button.E);
+		Interface.mPanelTop.SetButtons (true,2);
 		
 		Interface.mPanelRightSingle.Hide();
 	}

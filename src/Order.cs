@@ -21,7 +21,7 @@ public class Order
     /** Color of the car. */
     public Color mColor = Color.white;
     /** Type of Car. */
-    public CarState mCar = CarState.Car_0;
+    public CarState mCar = CarState.Car_1;
     public CarData mCarData;
     /** List of ServiceData. */
     public List<ServiceData> mServices = new List<ServiceData>();

@@ -43,8 +43,8 @@ public class PanelDailyRepair : Panel
         replaceIfNotNull();
         mOrderItem.OrderAccept();
         Player.mWorkshop.OrderStart();
-        Interface.mPanelRightSingle.onClick();
-        Interface.mPanelRight.onBack();
+        Interface.mPanelRightSingle.onClick(null);
+        Interface.mPanelRight.onBack(null);
         Hide();
 
         // Removes the offer's item from the content; mOrderItem still refers to it, so Show will

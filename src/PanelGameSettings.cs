@@ -192,18 +192,18 @@ public class PanelGameSettings : PanelMain
     }
 
     /// <summary>
-    /// Android shows the simulator wording; the same ChangeRank callback either connects or
+    /// Android shows the Google Play wording, other platforms Game Center; the same ChangeRank callback either connects or
     /// disconnects, depending on the current state.
     /// </summary>
     public void OnRank()
     {
         if(UnityNative.IsRankConnected() == false)
         {
-            Interface.mPanelQuestion.Set((Application.platform == RuntimePlatform.Android) ? TranslateState.QuestionRankSimulatorConnect : TranslateState.QuestionRankConnect, new PanelQuestion.EventQuestion(ChangeRank), null);
+            Interface.mPanelQuestion.Set((Application.platform == RuntimePlatform.Android) ? TranslateState.QuestionGooglePlayEnable : TranslateState.QuestionGameCenterEnable, new PanelQuestion.EventQuestion(ChangeRank), null);
         }
         else
         {
-            Interface.mPanelQuestion.Set((Application.platform == RuntimePlatform.Android) ? TranslateState.QuestionRankSimulatorDisconnect : TranslateState.QuestionRankDisconnect, new PanelQuestion.EventQuestion(ChangeRank), null);
+            Interface.mPanelQuestion.Set((Application.platform == RuntimePlatform.Android) ? TranslateState.QuestionGooglePlayDisable : TranslateState.QuestionGameCenterDisable, new PanelQuestion.EventQuestion(ChangeRank), null);
         }
         Interface.mPanelQuestion.Show();
     }

@@ -51,7 +51,7 @@ public class PanelOptionsMain : PanelMain
 		} 
 		else
 		{
-			Interface.mPanelQuestion.Set(Application.platform == RuntimePlatform.Android ? TranslateState.ConnectGooglePlay : TranslateState.ConnectGameCenter, RankYes, null);
+			Interface.mPanelQuestion.Set(Application.platform == RuntimePlatform.Android ? TranslateState.QuestionGooglePlayEnable : TranslateState.QuestionGameCenterEnable, RankYes, null);
 			Interface.mPanelQuestion.Show();
 		}
 	}

@@ -39,7 +39,7 @@ public class PanelQuestionGift : Panel
 		mGiftCoins.gameObject.SetActive(false);
 		mGiftCash.gameObject.SetActive(false);
 
-		if(Native.mGiftType == GiftType.Coins) 
+		if(Native.mGiftType == GiftState.Coins) 
 		{
 			mGiftCoins.gameObject.SetActive(true);
 			mGiftCoinsCount.text = Native.mGiftCount.ToString();

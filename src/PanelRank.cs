@@ -27,7 +27,7 @@ public class PanelRank : PanelMain
 	public void OnAchievements() { UnityNative.ShowAchievements(); Audio.Play(SoundType.Tap); } 
 	public void OnDisconnect()
 	{
-		Interface.mPanelQuestion.Set(Application.platform == RuntimePlatform.Android ? TranslateState.DisconnectGooglePlay : TranslateState.DisconnectGameCenter, RankDisconnect, null);
+		Interface.mPanelQuestion.Set(Application.platform == RuntimePlatform.Android ? TranslateState.QuestionGooglePlayDisable : TranslateState.QuestionGameCenterDisable, RankDisconnect, null);
 		Interface.mPanelQuestion.Show();
 		
 		Audio.Play(SoundType.Tap);

@@ -25,7 +25,7 @@ public class PanelTest : Panel
     {
         SetPlayer();
         // State 1 starts a repair order, any other value a hit order.
-        StartOrder(CarState.Car_1, state == 1 ? OrderState.Repair : OrderState.Hit);  
+        StartOrder(CarState.Car_1, state == 1 ? OrderState.Client : OrderState.Auction);  
         HideSilent();
     }
 

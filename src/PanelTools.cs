@@ -35,7 +35,7 @@ public class PanelTools : PanelMain
     {
         foreach (ToolItem tool in mItems)
         {
-            if (tool.mTool.mData.mType == ToolType.Tools)
+            if (tool.mTool.mData.mType == ToolType.Toolbox)
             {
                 // The Career set values are one-based against mIndex, so tool index 0 matches a
                 // set value of 1.

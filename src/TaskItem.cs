@@ -42,8 +42,8 @@ public class TaskItem : MonoBehaviour
         mProgress.text = mTask.mDone + "/" + mTask.mCount;
         mPercent.text = mTask.mPercent + "%";
 
-        mProgress.gameObject.SetActive(mTask.mData.mType == TaskType.Countable ? true : false);
-        mPercent.gameObject.SetActive(mTask.mData.mType == TaskType.Countable ? true : false);
+        mProgress.gameObject.SetActive(mTask.mData.mType == TaskState.Cyclic ? true : false);
+        mPercent.gameObject.SetActive(mTask.mData.mType == TaskState.Cyclic ? true : false);
     }
 
 	public void SetBackground ()

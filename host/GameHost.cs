@@ -1,0 +1,351 @@
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+
+/// <summary>
+/// Does Unity's part for the game and no more: builds the car prefabs as the editor did, holds the
+/// content of the two scenes ("Loading" and "Main"), loads the first one and runs frames. The
+/// program (Program.Main) and the tests start the game through this class, so both run the game
+/// the same way.
+/// </summary>
+public static class GameHost
+{
+	#region Attributes
+
+	/// <summary>
+	/// Length of one frame: the game sets Application.targetFrameRate to 60.
+	/// </summary>
+	public const float FrameTime = 1f / 60f;
+
+	/// <summary>
+	/// The scene content names, as the game loads them.
+	/// </summary>
+	public const string SceneLoading = "Loading";
+	public const string SceneMain = "Main";
+
+	/// <summary>
+	/// The loading screen's percentage text (Loading.ValueText), read after every frame to print
+	/// the loading progress.
+	/// </summary>
+	private static Text mLoadingValue = null;
+	private static string mLoadingShown = null;
+
+	#endregion
+
+	#region Start
+
+	/// <summary>
+	/// Starts the game from nothing: the stand-in is reset to edit mode, the save folder is set,
+	/// the car prefabs are built, both scenes are registered and "Loading" is loaded (its objects
+	/// wake; its Start runs in the first frame). The device is an Android phone, the game's
+	/// target; a test may change Application's settings after this.
+	/// </summary>
+	public static void Start(string persistentDataPath)
+	{
+		StandIn.Reset();
+		mLoadingValue = null;
+		mLoadingShown = null;
+
+		System.IO.Directory.CreateDirectory(persistentDataPath);
+		Application.persistentDataPath = persistentDataPath;
+		// Data reads the folder once, when the class is first used; a new start in the same
+		// process reads it again, as a new program would.
+		Data.mPathLoad = Application.persistentDataPath;
+		Application.platform = RuntimePlatform.Android;
+		Application.isMobilePlatform = true;
+
+		BuildCars();
+		CreateItemPrefabs();
+
+		StandIn.RegisterScene(SceneLoading, CreateLoading);
+		StandIn.RegisterScene(SceneMain, CreateMain);
+		StandIn.LoadScene(SceneLoading);
+	}
+
+	/// <summary>
+	/// Runs one frame of FrameTime seconds and prints the loading progress when it changed.
+	/// </summary>
+	public static void Frame()
+	{
+		StandIn.RunFrames(1, FrameTime);
+		PrintLoading();
+	}
+
+	/// <summary>
+	/// Runs count frames of FrameTime seconds.
+	/// </summary>
+	public static void RunFrames(int count)
+	{
+		for (int i = 0; i < count; i++)
+		{
+			Frame();
+		}
+	}
+
+	/// <summary>
+	/// Runs frames until the Main scene is loaded and one frame has run in it, so Level.Start has
+	/// loaded the saved game or started the tutorial. Returns false if Main was not reached
+	/// within maxFrames.
+	/// </summary>
+	public static bool RunUntilMain(int maxFrames = 600)
+	{
+		for (int i = 0; i < maxFrames; i++)
+		{
+			bool inMain = IsMain();
+			Frame();
+			if (inMain)
+			{
+				return true;
+			}
+		}
+		return false;
+	}
+
+	/// <summary>
+	/// True while the Main scene is the loaded one.
+	/// </summary>
+	public static bool IsMain()
+	{
+		return SceneManager.GetActiveScene().name == SceneMain;
+	}
+
+	/// <summary>
+	/// Ends the game as the player closing it does: OnApplicationQuit goes to every script, and
+	/// Level saves. Nothing is sent twice when the game already quit itself.
+	/// </summary>
+	public static void Quit()
+	{
+		if (StandIn.QuitRequested)
+		{
+			return;
+		}
+		Application.Quit();
+	}
+
+	/// <summary>
+	/// The text is read even in the frame that destroyed it with the loading screen, so the last
+	/// value (100%) is printed too.
+	/// </summary>
+	private static void PrintLoading()
+	{
+		if (ReferenceEquals(mLoadingValue, null))
+		{
+			return;
+		}
+		if (mLoadingValue.text != mLoadingShown)
+		{
+			mLoadingShown = mLoadingValue.text;
+			if (!string.IsNullOrEmpty(mLoadingShown))
+			{
+				Console.WriteLine("Loading " + mLoadingShown);
+			}
+		}
+		if (mLoadingValue == null)
+		{
+			mLoadingValue = null;
+		}
+	}
+
+	#endregion
+
+	#region Car prefabs
+
+	/// <summary>
+	/// Makes "Prefabs/Cars/Car_1".."Car_6" as the editor made them: in edit mode, the game's own
+	/// CarBuilder.Build() runs on a blank model of each car and the car it builds is kept as that
+	/// prefab. What the build leaves in the game's static lists belonged to the editor session, not
+	/// to the game, so it is cleared afterwards.
+	/// </summary>
+	private static void BuildCars()
+	{
+		// The car definitions, read as Build reads them.
+		Content.Init();
+		CarData.mList.Clear();
+		CarData.Init();
+		List<CarData> lCars = new List<CarData>(CarData.mList);
+
+		foreach (CarData lData in lCars)
+		{
+			GameObject lModel = CreateModel(lData);
+			lModel.AddComponent<CarBuilder>().Build();
+			GameObject.DestroyImmediate(lModel);
+
+			GameObject lCar = GameObject.FindGameObjectWithTag("Car");
+			StandIn.SetAsset("Prefabs/Cars/" + lData.mTypeName, lCar);
+		}
+
+		CarData.mList.Clear();
+		CarColors.mColors.Clear();
+	}
+
+	/// <summary>
+	/// The blank model of a car in the form CarBuilder reads: a root named after the car, holding
+	/// one group per unit group of its CarData ("_" and the group: "_K1", "_S", "_P", "_O", "_R",
+	/// "_W") with one part per unit, and the door group "_D" that Car looks for (no door parts are
+	/// named in CarData). A unit of a wheel group "Kn" is modelled without its number
+	/// ("C1_K_Kolo" in "_K1"), which CarBuilder puts back; the others keep their unit name.
+	/// </summary>
+	private static GameObject CreateModel(CarData data)
+	{
+		GameObject lModel = new GameObject(data.mTypeName);
+		Dictionary<string, Transform> lGroups = new Dictionary<string, Transform>();
+
+		foreach (UnitData lUnit in data.mUnits)
+		{
+			string lGroupName = "_" + lUnit.mGroup;
+			Transform lGroup;
+			if (!lGroups.TryGetValue(lGroupName, out lGroup))
+			{
+				lGroup = new GameObject(lGroupName).transform;
+				lGroup.SetParent(lModel.transform, false);
+				lGroups[lGroupName] = lGroup;
+			}
+
+			string lPartName = lUnit.mName;
+			if (lUnit.mGroup[0] == 'K')
+			{
+				string[] lValues = lUnit.mName.Split('_');
+				lPartName = lValues[0] + "_K_" + lValues[2];
+			}
+			GameObject lPart = new GameObject(lPartName);
+			lPart.transform.SetParent(lGroup, false);
+		}
+
+		if (!lGroups.ContainsKey("_D"))
+		{
+			new GameObject("_D").transform.SetParent(lModel.transform, false);
+		}
+		return lModel;
+	}
+
+	#endregion
+
+	#region Item prefabs
+
+	/// <summary>
+	/// The list item prefabs of Prefabs/UI carry their item script, which the panels take from
+	/// each copy they make (PoolManager.Create..., Instantiate). As in Unity, the script of a copy
+	/// wakes when the copy is made, before the panel parents it and calls Set. The art of the
+	/// items is blank, so their children are supplied when the script finds them.
+	/// </summary>
+	private static void CreateItemPrefabs()
+	{
+		SetItemPrefab<OrderItem>("OrderItem");
+		SetItemPrefab<AuctionItem>("AuctionItem");
+		SetItemPrefab<TaskItem>("TaskItem");
+		SetItemPrefab<ParkingItem>("ParkingItem");
+		SetItemPrefab<ServiceItem>("ServiceItem");
+		SetItemPrefab<LevelItem>("LevelItem");
+		SetItemPrefab<UnitItem>("UnitItem");
+		SetItemPrefab<DetachedItem>("DetachedItem");
+		SetItemPrefab<ShopItem>("ShopItem");
+		SetItemPrefab<ShopGroupItem>("ShopGroupItem");
+		SetItemPrefab<StatisticsItem>("StatisticsItem");
+	}
+
+	private static void SetItemPrefab<T>(string name) where T : Component
+	{
+		GameObject lPrefab = StandIn.Placeholder(name);
+		lPrefab.AddComponent<T>();
+		StandIn.SetAsset("Prefabs/UI/" + name, lPrefab);
+	}
+
+	#endregion
+
+	#region Scenes
+
+	/// <summary>
+	/// The loading screen: the Loading component and its canvas, whose "Panel/Loading" text the
+	/// component finds itself. Its percentage text is set here, as the scene set it.
+	/// </summary>
+	private static void CreateLoading()
+	{
+		GameObject lCanvas = StandIn.Placeholder("Canvas");
+		Text lValue = lCanvas.transform.Find("Panel/Value").GetComponent<Text>();
+
+		Loading lLoading = StandIn.Placeholder("Loading").AddComponent<Loading>();
+		lLoading.ValueText = lValue;
+		mLoadingValue = lValue;
+		mLoadingShown = null;
+	}
+
+	/// <summary>
+	/// The Main scene: one root per start component of the game and per object that the code
+	/// finds by name. Their children and the interface panels are supplied on demand when the code
+	/// finds them, except the children that a component walks without finding them by name
+	/// (Vulcanization's pivots and wheels, FanBeltGame's roller sets), which are made here. Level
+	/// comes first, so its Awake sets up the game's data before the others wake.
+	/// </summary>
+	private static void CreateMain()
+	{
+		StandIn.Placeholder("Level").AddComponent<Level>();
+
+		GameObject lCamera = StandIn.Placeholder("Main Camera");
+		lCamera.tag = "MainCamera";
+		lCamera.AddComponent<Camera>();
+
+		StandIn.Placeholder("EventSystem").AddComponent<EventSystem>();
+
+		// The options and workshop panels look up their pages as PanelMain, which a placeholder
+		// would supply as a plain PanelMain: these pages are put in with their own classes, as
+		// the scene holds them. Every other panel is supplied when Interface finds it.
+		GameObject lCanvas = StandIn.Placeholder("CanvasInterface");
+		AddPanel<PanelOptionsMain>(lCanvas, "PanelOptions/PanelOptionsMain");
+		AddPanel<PanelGameSettings>(lCanvas, "PanelOptions/PanelGameSettings");
+		AddPanel<PanelCredits>(lCanvas, "PanelOptions/PanelCredits");
+		AddPanel<PanelMoreGames>(lCanvas, "PanelOptions/PanelMoreGames");
+		AddPanel<PanelWorkshopMain>(lCanvas, "PanelWorkshop/PanelWorkshopMain");
+		AddPanel<PanelTools>(lCanvas, "PanelWorkshop/PanelTools");
+		AddPanel<PanelLicense>(lCanvas, "PanelWorkshop/PanelLicense");
+		AddPanel<PanelShop>(lCanvas, "PanelWorkshop/PanelShop");
+		AddPanel<PanelParts>(lCanvas, "PanelWorkshop/PanelParts");
+		lCanvas.AddComponent<Interface>();
+
+		StandIn.Placeholder("Workshop").AddComponent<Workshop>();
+		StandIn.Placeholder("Toolbox").AddComponent<Toolbox>();
+		StandIn.Placeholder("ToolScrew").AddComponent<ToolScrew>();
+
+		// Vulcanization picks its pivots and wheel views out of its children, and each view's wheel
+		// model ("Kolo" and the car) out of the view's children.
+		GameObject lVulcanization = StandIn.Placeholder("Vulcanization");
+		foreach (string lChild in new string[] { "PivotUp", "PivotSide", "WheelUp", "WheelSide" })
+		{
+			lVulcanization.transform.Find(lChild);
+		}
+		for (int i = 0; i < (int)CarState.Count; i++)
+		{
+			lVulcanization.transform.Find("WheelUp/Kolo" + (CarState)i);
+			lVulcanization.transform.Find("WheelSide/Kolo" + (CarState)i);
+		}
+		lVulcanization.AddComponent<Vulcanization>();
+
+		StandIn.Placeholder("UnitRepair").AddComponent<UnitRepair>();
+		StandIn.Placeholder("ComputerGame").AddComponent<ComputerGame>();
+		StandIn.Placeholder("AirConditioning").AddComponent<AirConditioning>();
+
+		// FanBeltGame picks the roller set of the car ("Rolkia" and the car) out of its children.
+		GameObject lFanBelt = StandIn.Placeholder("FanBeltGame");
+		for (int i = 0; i < (int)CarState.Count; i++)
+		{
+			lFanBelt.transform.Find("Rolkia" + (CarState)i);
+		}
+		lFanBelt.AddComponent<FanBeltGame>();
+
+		StandIn.Placeholder("CarPivot");
+		StandIn.Placeholder("VulcanizationLight").GetComponent<Light>();
+		StandIn.Placeholder("Sound").GetComponent<AudioSource>();
+		StandIn.Placeholder("Music").GetComponent<AudioSource>();
+		StandIn.Placeholder("Pool");
+		StandIn.Placeholder("UnityNative");
+	}
+
+	private static void AddPanel<T>(GameObject canvas, string path) where T : Component
+	{
+		canvas.transform.Find(path).gameObject.AddComponent<T>();
+	}
+
+	#endregion
+}
