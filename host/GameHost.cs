@@ -33,6 +33,11 @@ public static class GameHost
 	private static Text mLoadingValue = null;
 	private static string mLoadingShown = null;
 
+	/// <summary>
+	/// The part prefabs set for the car being built, each once.
+	/// </summary>
+	private static HashSet<string> mParts = new HashSet<string>();
+
 	#endregion
 
 	#region Start
@@ -143,6 +148,7 @@ public static class GameHost
 				Console.WriteLine("Loading " + mLoadingShown);
 			}
 		}
+		// Once the loading screen is gone, its text is let go.
 		if (mLoadingValue == null)
 		{
 			mLoadingValue = null;
@@ -166,6 +172,7 @@ public static class GameHost
 		CarData.mList.Clear();
 		CarData.Init();
 		List<CarData> lCars = new List<CarData>(CarData.mList);
+		mParts.Clear();
 
 		foreach (CarData lData in lCars)
 		{
@@ -212,6 +219,7 @@ public static class GameHost
 			}
 			GameObject lPart = new GameObject(lPartName);
 			lPart.transform.SetParent(lGroup, false);
+			SetPartPrefab(data.mTypeName, lPartName);
 		}
 
 		if (!lGroups.ContainsKey("_D"))
@@ -219,6 +227,24 @@ public static class GameHost
 			new GameObject("_D").transform.SetParent(lModel.transform, false);
 		}
 		return lModel;
+	}
+
+	/// <summary>
+	/// The blank art of a part, Resources "Parts/(car)/(part)", that CarBuilder copies into the
+	/// car: a placeholder whose one child "Collider" is the collision object that every part's art
+	/// has (CarBuilder keeps the children named "Collider" as the unit's collisions, and Car and
+	/// Unit use the first one).
+	/// </summary>
+	private static void SetPartPrefab(string car, string part)
+	{
+		string lPath = "Parts/" + car + "/" + part;
+		if (!mParts.Add(lPath))
+		{
+			return;
+		}
+		GameObject lPart = StandIn.Placeholder(part);
+		lPart.transform.Find("Collider").gameObject.AddComponent<MeshCollider>();
+		StandIn.SetAsset(lPath, lPart);
 	}
 
 	#endregion

@@ -17,10 +17,34 @@ public static class GameStart
 		return path;
 	}
 
-	public static void ToMain(string save = null)
+	/// <summary>
+	/// Starts the game and runs it into Main; call it inside Fresh.Run, so that the start is a new
+	/// start of the program.
+	/// </summary>
+	public static string ToMain(string save = null)
 	{
-		GameHost.Start(save ?? NewSaveFolder());
+		save = save ?? NewSaveFolder();
+		GameHost.Start(save);
 		Assert.True(GameHost.RunUntilMain());
 		Assert.Empty(StandIn.Exceptions);
+		return save;
+	}
+
+	/// <summary>
+	/// A start of a player who has finished the tutorial: the first start is saved as done and the
+	/// game is started again on that save.
+	/// </summary>
+	public static string ToMainAfterTutorial()
+	{
+		string save = (string)Fresh.Run(FirstStartDone);
+		return ToMain(save);
+	}
+
+	private static string FirstStartDone()
+	{
+		string save = ToMain();
+		Player.mTutorial = true;
+		Level.Save();
+		return save;
 	}
 }
