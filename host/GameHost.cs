@@ -65,6 +65,10 @@ public static class GameHost
 		BuildCars();
 		CreateItemPrefabs();
 
+		// The panels' animator controllers: the slide-out clip that "state" false plays ends with
+		// an event that calls HideSilent.
+		StandIn.AnimationEvent("state", false, 0.25f, "HideSilent");
+
 		StandIn.RegisterScene(SceneLoading, CreateLoading);
 		StandIn.RegisterScene(SceneMain, CreateMain);
 		StandIn.LoadScene(SceneLoading);
@@ -328,6 +332,17 @@ public static class GameHost
 		AddPanel<PanelLicense>(lCanvas, "PanelWorkshop/PanelLicense");
 		AddPanel<PanelShop>(lCanvas, "PanelWorkshop/PanelShop");
 		AddPanel<PanelParts>(lCanvas, "PanelWorkshop/PanelParts");
+		// The mini-games panel, which no script finds: its buttons start a mini-game at a pivot.
+		AddPanel<PanelMiniGames>(lCanvas, "PanelMiniGames");
+		// The coin pages walk their children for the coin package buttons (CoinItem, one per
+		// coin Payment), which the scene holds under each page.
+		AddCoinItems(lCanvas, "PanelOptions/PanelCoins");
+		AddCoinItems(lCanvas, "PanelCoinsInstant");
+		// The tool and licence pages walk their children for their items, which the scene holds in
+		// the order of Career.mTools and Career.mLicences: three sets of each of the two tool types
+		// and one licence per car (the lists themselves are made when Level wakes).
+		AddItems<ToolItem>(lCanvas, "PanelWorkshop/PanelTools", 6);
+		AddItems<LicenceItem>(lCanvas, "PanelWorkshop/PanelLicense/Items/Panel", (int)CarState.Count);
 		lCanvas.AddComponent<Interface>();
 
 		StandIn.Placeholder("Workshop").AddComponent<Workshop>();
@@ -349,6 +364,8 @@ public static class GameHost
 		lVulcanization.AddComponent<Vulcanization>();
 
 		StandIn.Placeholder("UnitRepair").AddComponent<UnitRepair>();
+		// The repair view places each part by the records that RepairLoader reads in its Start.
+		StandIn.Placeholder("RepairLoader").AddComponent<RepairLoader>();
 		StandIn.Placeholder("ComputerGame").AddComponent<ComputerGame>();
 		StandIn.Placeholder("AirConditioning").AddComponent<AirConditioning>();
 
@@ -363,9 +380,33 @@ public static class GameHost
 		StandIn.Placeholder("CarPivot");
 		StandIn.Placeholder("VulcanizationLight").GetComponent<Light>();
 		StandIn.Placeholder("Sound").GetComponent<AudioSource>();
-		StandIn.Placeholder("Music").GetComponent<AudioSource>();
+		// The music source plays the scene's background clips (blank art) through MusicController.
+		GameObject lMusic = StandIn.Placeholder("Music");
+		lMusic.GetComponent<AudioSource>();
+		lMusic.AddComponent<MusicController>().audioClips = new List<AudioClip> { Resources.Load<AudioClip>("Music") };
 		StandIn.Placeholder("Pool");
-		StandIn.Placeholder("UnityNative");
+	}
+
+	private static void AddCoinItems(GameObject canvas, string path)
+	{
+		Transform lPage = canvas.transform.Find(path);
+		for (int i = (int)PaymentState.Coins_1; i <= (int)PaymentState.Coins_6; i++)
+		{
+			GameObject lItem = StandIn.Placeholder("Coins_" + (i + 1));
+			lItem.transform.SetParent(lPage, false);
+			lItem.AddComponent<CoinItem>().Type = (PaymentState)i;
+		}
+	}
+
+	private static void AddItems<T>(GameObject canvas, string path, int count) where T : Component
+	{
+		Transform lPage = canvas.transform.Find(path);
+		for (int i = 0; i < count; i++)
+		{
+			GameObject lItem = StandIn.Placeholder(typeof(T).Name + "_" + (i + 1));
+			lItem.transform.SetParent(lPage, false);
+			lItem.AddComponent<T>();
+		}
 	}
 
 	private static void AddPanel<T>(GameObject canvas, string path) where T : Component

@@ -140,8 +140,7 @@ public class Achievement {
 			}
 		}
 		
-		// The shortcuts are resolved after loading; any type without data, such as RollsRepaired,
-		// is left null.
+		// The shortcuts are resolved after loading; any type without data is left null.
 		mHighscore = Get (AchievementState.Highscore);
 		mTasks = Get (AchievementState.Tasks);
 		mCash = Get (AchievementState.Cash);

@@ -62,6 +62,7 @@ public class AchievementData {
 		mList.Add (new AchievementData (AchievementState.Vulcanized, TranslateState.AchVulcanized, TranslateState.StatsVulcanized, 50, "S19"));
 		mList.Add (new AchievementData (AchievementState.ComputerRepaired, TranslateState.AchComputerRepaired, TranslateState.StatsComputerRepaired, 50, "S20"));
 		mList.Add (new AchievementData (AchievementState.AirRepaired, TranslateState.AchAirRepaired, TranslateState.StatsAirRepaired, 50, "S21"));
+		mList.Add (new AchievementData (AchievementState.RollsRepaired, TranslateState.AchRollsRepaired, TranslateState.StatsRollsRepaired, 50, "S22"));
 	}
 	
 	/// <summary>

@@ -8,6 +8,18 @@ public class PanelMiniGames : Panel
     GameObject mAirConditioningGame;
 
 	/// <summary>
+	/// The workshop and the games register themselves in Player when the scene wakes; the panel
+	/// takes them when it is first shown.
+	/// </summary>
+    public override void Start()
+    {
+        mWorkshop = Player.mWorkshop;
+        mComputerGame = Player.mComputer.gameObject;
+        mFanBeltGame = Player.mFanBelt.gameObject;
+        mAirConditioningGame = Player.mAirConditioning.gameObject;
+    }
+
+	/// <summary>
 	/// Each start shows only its own game, turns off the workshop and moves the camera to the pivot
 	/// before enabling the game.
 	/// </summary>

@@ -27,6 +27,8 @@ public class PanelRight : PanelSide
 
 		mDelete = transform.Find("ButtonDelete").GetComponent<Button>();
 		mIconDeleted = mDelete.transform.Find("Icon").GetComponent<Image>();
+		// The delete button asks before the car on the lift is given up.
+		mDelete.onClick.AddListener(() => { Interface.mPanelQuestion.Set(TranslateState.CarDelete, onDeleteYes, null); Interface.mPanelQuestion.Show(); });
 	}
 
 	public override void Show()

@@ -209,7 +209,7 @@ public class Task
             // The constructor recomputes mCount, so a level goal targets the current level plus
             // one rather than a stored target.
             Task task = new Task(data);
-            task.Set(item.GetInt(0), item.GetBool(1), item.GetBool(2));
+            task.Set(item.GetInt(0), item.GetBool(2), item.GetBool(1));
             // Goes through Add(Task) so the panel gets the task and career goals recheck
             // ownership.
             Add(task);

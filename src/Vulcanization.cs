@@ -42,6 +42,7 @@ public class Vulcanization : MonoBehaviour {
     Vector3 mTirePosition = new Vector3(0f, 0f, 0f);
 
     void Awake() {
+        Player.mVulcanization = this;
         enabled = false;
         foreach (Transform child in gameObject.transform) {
             switch (child.name) {

@@ -165,10 +165,11 @@ public class Workshop : MonoBehaviour
 		}
 
 		Order.mService = false;
-		Player.mCar = null;
 
+		// The window units read Player.mCar's order while they take their base look.
 		lCar.SetBaseValues();
 		lCar.enabled = false;
+		Player.mCar = null;
 		PoolManager.DestroyCar(lCar.gameObject);
 
 		Interface.mPanelDetached.RemoveAll();

@@ -407,7 +407,20 @@ namespace UnityEngine
 		/// <summary>The state last asked for with Play.</summary>
 		public string currentState { get; private set; }
 
-		public void SetBool(string name, bool value) { this.mBools[name] = value; }
+		/// <summary>The scene's animation events, set by the host: a clip that a bool parameter's value
+		/// starts sends a message to its object's scripts when it ends.</summary>
+		internal static readonly List<(string parameter, bool value, float time, string message)> sEvents = new List<(string, bool, float, string)>();
+		[NonSerialized] string mEventMessage;
+		[NonSerialized] float mEventTime;
+
+		public void SetBool(string name, bool value)
+		{
+			this.mBools[name] = value;
+			// A new value starts another clip: its event, if any, replaces the pending one.
+			this.mEventMessage = null;
+			foreach (var e in sEvents)
+				if (e.parameter == name && e.value == value) { this.mEventMessage = e.message; this.mEventTime = e.time; }
+		}
 		public bool GetBool(string name) { return this.mBools.TryGetValue(name, out bool v) && v; }
 		public void SetFloat(string name, float value) { this.mFloats[name] = value; }
 		public float GetFloat(string name) { return this.mFloats.TryGetValue(name, out float v) ? v : 0f; }
@@ -427,6 +440,13 @@ namespace UnityEngine
 			{
 				if (a.mGameObject == null || a.mGameObject.mAsset || !a.enabled || !a.mGameObject.activeInHierarchy) continue;
 				a.mInitialized = true;
+				if (a.mEventMessage == null) continue;
+				a.mEventTime -= Time.deltaTime * a.speed;
+				if (a.mEventTime > 0f) continue;
+				string message = a.mEventMessage;
+				a.mEventMessage = null;
+				foreach (MonoBehaviour mb in a.mGameObject.GetComponents<MonoBehaviour>())
+					Engine.Call(mb, message);
 			}
 		}
 	}

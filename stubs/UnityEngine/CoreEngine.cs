@@ -517,6 +517,7 @@ namespace UnityEngine
 			sScenes.Clear();
 			sLoads.Clear();
 			Animator.sAll.Clear();
+			Animator.sEvents.Clear();
 			Rigidbody.sAll.Clear();
 			Physics.gravity = new Vector3(0f, -9.81f, 0f);
 			sPlaying = false;

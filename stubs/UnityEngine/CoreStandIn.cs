@@ -47,6 +47,14 @@ namespace UnityEngine
 		/// make what is asked for.</summary>
 		public static GameObject Placeholder(string name) { return GameObject.MakePlaceholder(name, null); }
 
+		/// <summary>An animation event of the scene's animator controllers: when a bool parameter takes the
+		/// value, the clip it starts ends after <paramref name="time"/> seconds by sending the message
+		/// to the scripts of the animator's object.</summary>
+		public static void AnimationEvent(string parameter, bool value, float time, string message)
+		{
+			Animator.sEvents.Add((parameter, value, time, message));
+		}
+
 		/// <summary>Sends OnApplicationPause(paused) to every live script.</summary>
 		public static void Pause(bool paused) { Send("OnApplicationPause", paused); }
 
