@@ -334,6 +334,8 @@ public static class GameHost
 		AddPanel<PanelParts>(lCanvas, "PanelWorkshop/PanelParts");
 		// The mini-games panel, which no script finds: its buttons start a mini-game at a pivot.
 		AddPanel<PanelMiniGames>(lCanvas, "PanelMiniGames");
+		// The tutorial points its arrow at the label of the order panel's OK button, found by index.
+		lCanvas.transform.Find("PanelStartOrder/ButtonOk/Text");
 		// The coin pages walk their children for the coin package buttons (CoinItem, one per
 		// coin Payment), which the scene holds under each page.
 		AddCoinItems(lCanvas, "PanelOptions/PanelCoins");

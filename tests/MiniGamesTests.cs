@@ -1,0 +1,215 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+/// <summary>
+/// The mini-games as the service starts them (a part in the detached panel, its Repair button) and
+/// as the mini-games panel starts them, their tutorials, and the first start's guided order.
+/// </summary>
+public class MiniGamesTests
+{
+	[Fact]
+	public void EachMiniGameOfTheServiceOpensWithItsTutorialAndCoinsFinishIt()
+	{
+		Fresh.Run(EachMiniGame);
+	}
+
+	private static void EachMiniGame()
+	{
+		GameStart.ToMainAfterTutorial();
+		CheckMiniGame("C1_K1_Kolo", TranslateState.TutorialVulcanizationTireOut, 2, () => TutorialVulcanization.mActive);
+		CheckMiniGame("C1_S_Rolki", TranslateState.TutorialRepairInfo, 1, () => TutorialRepair.mActive);
+		CheckMiniGame("C1_W_Komputer", TranslateState.TutorialComputerInfo, 2, () => TutorialComputer.mActive);
+		CheckMiniGame("C1_W_Klimatyzacja", TranslateState.TutorialAirConditioningInfo, 2, () => TutorialAirConditioning.mActive);
+		Assert.Empty(StandIn.Exceptions);
+	}
+
+	/// <summary>
+	/// The game opens with the first step of its tutorial; paying coins on the left panel repairs
+	/// the part, closes the game and stops the unfinished tutorial.
+	/// </summary>
+	private static void CheckMiniGame(string name, TranslateState firstStep, int price, System.Func<bool> tutorial)
+	{
+		Unit unit = OpenRepair(name);
+		Assert.True(Player.mMiniGame);
+		Assert.True(tutorial());
+		Assert.Equal(Localization.Get(firstStep), TutorialText());
+
+		int coins = Player.mCoins;
+		Interface.mPanelLeftRepair.onCoins();
+		Interface.mPanelQuestion.OnYes();
+		GameHost.RunFrames(2);
+		Assert.Equal(coins - price, Player.mCoins);
+		Assert.Equal(100, unit.mOrderUnit.mStatus);
+		Assert.False(Player.mMiniGame);
+		Assert.False(tutorial());
+		Assert.True(Player.mCar.gameObject.activeSelf);
+	}
+
+	[Fact]
+	public void TheComputerTutorialRunsUntilItsGameIsDoneAndThenNeverAgain()
+	{
+		Fresh.Run(ComputerTutorial);
+	}
+
+	private static void ComputerTutorial()
+	{
+		GameStart.ToMainAfterTutorial();
+
+		// Left before the end: the tutorial stops unfinished, and the next game starts it again.
+		OpenRepair("C1_W_Komputer");
+		Assert.Equal("InputDown", TutorialComputer.mContinue);
+		Interface.mPanelRightSingle.transform.Find("Button").GetComponent<Button>().onClick.Invoke();
+		GameHost.RunFrames(2);
+		Assert.False(TutorialComputer.mActive);
+		Assert.False(Player.mTutorialComputer);
+
+		Interface.mPanelDetached.OnRepair();
+		GameHost.RunFrames(2);
+		Assert.True(TutorialComputer.mActive);
+		Assert.False(Player.mComputer.mCanUse);
+		Tap();
+		Assert.Equal("ComputerComplete", TutorialComputer.mContinue);
+		Assert.Equal(Localization.Get(TranslateState.TutorialComputer), TutorialText());
+		Assert.True(Player.mComputer.mCanUse);
+
+		// The meters of the blank art stand inside the sliders, so the game finishes by itself.
+		for (int i = 0; i < 600 && Player.mMiniGame; i++) GameHost.RunFrames(1);
+		Assert.False(Player.mMiniGame);
+		Assert.Equal(UnitStatus.Green, Interface.mPanelDetached.mSelected.mUnit.mOrderUnit.mStatusType);
+		Assert.True(Player.mTutorialComputer);
+		Assert.False(TutorialComputer.mActive);
+
+		Player.mWorkshop.RemoveCar();
+		OpenRepair("C1_W_Komputer");
+		Assert.True(Player.mMiniGame);
+		Assert.False(TutorialComputer.mActive);
+		Assert.True(Player.mComputer.mCanUse);
+		Assert.Empty(StandIn.Exceptions);
+	}
+
+	[Fact]
+	public void TheMiniGamesPanelStartsAGameAtItsPivot()
+	{
+		Fresh.Run(MiniGamesPanel);
+	}
+
+	private static void MiniGamesPanel()
+	{
+		GameStart.ToMainAfterTutorial();
+		PanelMiniGames panel = GameObject.Find("CanvasInterface").transform.Find("PanelMiniGames").GetComponent<PanelMiniGames>();
+		panel.Show();
+		GameHost.RunFrames(1);
+
+		Transform pivot = Player.mAirConditioning.transform;
+		pivot.position = new Vector3(1f, 2f, 3f);
+		panel.StartAirConditioning(pivot);
+		GameHost.RunFrames(2);
+		Assert.True(Player.mAirConditioning.gameObject.activeSelf);
+		Assert.True(Player.mAirConditioning.enabled);
+		Assert.False(Player.mComputer.gameObject.activeSelf);
+		Assert.False(Player.mFanBelt.gameObject.activeSelf);
+		Assert.False(Player.mWorkshop.enabled);
+		Assert.Equal(pivot.position, Camera.main.transform.position);
+		Assert.False(panel.gameObject.activeSelf);
+		Assert.Empty(StandIn.Exceptions);
+	}
+
+	/// <summary>
+	/// The first start's guided order, each step answered as the player would, as far as the blank
+	/// car allows: the door step waits for a door that the blank car model does not hold.
+	/// </summary>
+	[Fact]
+	public void TheFirstStartsGuidedOrderRunsUpToTheDoor()
+	{
+		Fresh.Run(GuidedOrder);
+	}
+
+	private static void GuidedOrder()
+	{
+		GameStart.ToMain();
+		// The tutorial's order arrives with the first second of play.
+		GameHost.RunFrames(90);
+		Type states = typeof(Tutorial).GetNestedType("TutorialState", BindingFlags.NonPublic);
+		string[] steps = { "Welcome", "MainInfo", "Orders", "Order", "Accept", "ServiceStart", "SelectCar", "AcceptStart", "ServiceDescription", "OpenDoorInfo", "OpenDoor" };
+		foreach (string step in steps)
+		{
+			Assert.Equal(step, Enum.GetName(states, Tutorial.mState));
+			switch (step)
+			{
+				case "Orders": Interface.mPanelTop.OnOrders(); break;
+				case "Order": Interface.mPanelOrders.mItems[0].OnClick(); break;
+				case "Accept": Interface.mPanelStartOrder.OnYes(); break;
+				case "SelectCar":
+					// A tap on the car that Workshop would take, were there geometry to hit.
+					Assert.Equal("Car_1", Player.mCar.name);
+					Interface.mPanelQuestion.Set(TranslateState.ServiceStart, Player.mWorkshop.OrderStart, null);
+					Interface.mPanelQuestion.Show();
+					Tutorial.SetNext("SelectCar");
+					break;
+				case "AcceptStart": Interface.mPanelQuestion.OnYes(); break;
+				case "OpenDoor": break;
+				default: Assert.Equal("InputDown", Tutorial.mContinue); Tap(); break;
+			}
+			GameHost.RunFrames(3);
+		}
+		Assert.True(Order.mService);
+		Assert.Equal("OpenDoor", Tutorial.mContinue);
+		Assert.Empty(StandIn.Exceptions);
+	}
+
+	#region Helpers
+
+	/// <summary>
+	/// Puts a car with one part of it, half worn and taken off, on the lift through the order
+	/// path, starts the service, picks the part in the detached panel and presses Repair.
+	/// </summary>
+	private static Unit OpenRepair(string name)
+	{
+		Order order = new Order();
+		order.mType = OrderState.Client;
+		order.mCar = CarState.Car_1;
+		order.mCarData = CarData.Get(order.mCar);
+		UnitData data = order.mCarData.GetUnit(name);
+		OrderUnit unit = new OrderUnit(data);
+		unit.mStatus = 50;
+		unit.mStatusType = UnitStatus.Yellow;
+		unit.mStatusBaseType = UnitStatus.Yellow;
+		unit.mDetected = true;
+		order.mUnits.Add(unit);
+		order.mUnitsDetachedCode.Add(data.mCode);
+		Order.mList.Add(order);
+		Player.mWorkshop.SetOrder(order);
+		Player.mWorkshop.OrderStart();
+		GameHost.RunFrames(2);
+
+		DetachedItem item = Interface.mPanelDetached.mItems.Single(i => i.mUnit.mData.mName == name);
+		item.OnClick();
+		Interface.mPanelDetached.OnRepair();
+		GameHost.RunFrames(2);
+		return item.mUnit;
+	}
+
+	private static string TutorialText()
+	{
+		return Interface.mPanelTutorial.transform.Find("Info").GetComponent<Text>().text;
+	}
+
+	/// <summary>
+	/// A tap of one finger, down in one frame and up in the next.
+	/// </summary>
+	private static void Tap()
+	{
+		Input.SetTouches(new Touch { fingerId = 0, position = new Vector2(100, 100), phase = TouchPhase.Began });
+		GameHost.RunFrames(1);
+		Input.SetTouches(new Touch { fingerId = 0, position = new Vector2(100, 100), phase = TouchPhase.Ended });
+		GameHost.RunFrames(1);
+		Input.SetTouches();
+		GameHost.RunFrames(1);
+	}
+
+	#endregion
+}
