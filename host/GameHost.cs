@@ -196,7 +196,7 @@ public static class GameHost
 	/// The blank model of a car in the form CarBuilder reads: a root named after the car, holding
 	/// one group per unit group of its CarData ("_" and the group: "_K1", "_S", "_P", "_O", "_R",
 	/// "_W") with one part per unit, and the door group "_D" that Car looks for (no door parts are
-	/// named in CarData). A unit of a wheel group "Kn" is modelled without its number
+	/// named in CarData; see below). A unit of a wheel group "Kn" is modelled without its number
 	/// ("C1_K_Kolo" in "_K1"), which CarBuilder puts back; the others keep their unit name.
 	/// </summary>
 	private static GameObject CreateModel(CarData data)
@@ -226,20 +226,30 @@ public static class GameHost
 			SetPartPrefab(data.mTypeName, lPartName);
 		}
 
-		if (!lGroups.ContainsKey("_D"))
+		// The door group "_D" holds the front door that BusDoor and the tutorial name ("C1_D_Przednie"):
+		// a folding door of two panels (BusDoor turns its children 0 and 1), "D_" parts that
+		// CarBuilder keeps as neutrals. A tap on a panel's collider " - Drzwi" opens the door
+		// (Car.OnTouchUp takes the BusDoor two levels above the collider).
+		Transform lDoors = new GameObject("_D").transform;
+		lDoors.SetParent(lModel.transform, false);
+		string lDoorName = data.mUnits[0].mName.Split('_')[0] + "_D_Przednie";
+		Transform lDoor = new GameObject(lDoorName).transform;
+		lDoor.SetParent(lDoors, false);
+		for (int i = 1; i <= 2; i++)
 		{
-			new GameObject("_D").transform.SetParent(lModel.transform, false);
+			new GameObject(lDoorName + i).transform.SetParent(lDoor, false);
+			SetPartPrefab(data.mTypeName, lDoorName + i, "Collider - Drzwi");
 		}
 		return lModel;
 	}
 
 	/// <summary>
 	/// The blank art of a part, Resources "Parts/(car)/(part)", that CarBuilder copies into the
-	/// car: a placeholder whose one child "Collider" is the collision object that every part's art
-	/// has (CarBuilder keeps the children named "Collider" as the unit's collisions, and Car and
-	/// Unit use the first one).
+	/// car: a placeholder whose one child "Collider" (a door panel's: "Collider - Drzwi") is the
+	/// collision object that every part's art has (CarBuilder keeps the children named "Collider"
+	/// as the unit's collisions, and Car and Unit use the first one).
 	/// </summary>
-	private static void SetPartPrefab(string car, string part)
+	private static void SetPartPrefab(string car, string part, string collider = "Collider")
 	{
 		string lPath = "Parts/" + car + "/" + part;
 		if (!mParts.Add(lPath))
@@ -247,7 +257,7 @@ public static class GameHost
 			return;
 		}
 		GameObject lPart = StandIn.Placeholder(part);
-		lPart.transform.Find("Collider").gameObject.AddComponent<MeshCollider>();
+		lPart.transform.Find(collider).gameObject.AddComponent<MeshCollider>();
 		StandIn.SetAsset(lPath, lPart);
 	}
 

@@ -1,5 +1,3 @@
-using UnityEngine;
-
 /// <summary>
 /// Walks the player through the first fitting of the tensioner rollers. FanBeltGame.Show calls
 /// Start, and the game sends "FanBeltComplete" through SetNext while mActive is true. It runs only
@@ -8,171 +6,22 @@ using UnityEngine;
 /// </summary>
 public class TutorialFanBelt
 {
-    public static bool mActive = false;
+	private static MiniGameTutorial mTutorial = new MiniGameTutorial("TutorialFanBelt",
+		new TranslateState[] { TranslateState.TutorialFanBeltInfo, TranslateState.TutorialFanBelt },
+		new string[] { "InputDown", "FanBeltComplete" },
+		delegate { return Player.mTutorialFanBelt; }, delegate { Player.mTutorialFanBelt = true; },
+		delegate (bool canUse) { Player.mFanBelt.mCanUse = canUse; });
 
-    /// <summary>
-    /// -1 while no tutorial runs. From 0 upward the value is cast straight to TutorialState.
-    /// </summary>
-    public static int mState = -1;
-    /// <summary>
-    /// Token the current step waits for: "InputDown" for a tap on an info step, or the one the
-    /// mini-game sends. An empty string means the step waits for nothing.
-    /// </summary>
-    public static string mContinue = string.Empty;
-    private static TutorialState mNextState;
-    /// <summary>
-    /// Set when an info step is shown, so that the tap that opened the mini-game is not taken as
-    /// the tap that closes the info.
-    /// </summary>
-    private static bool mWaitFrame = false;
-    private static GameObject mWatch = null;
+	public static bool mActive { get { return mTutorial.mActive; } }
+	public static string mContinue { get { return mTutorial.mContinue; } }
 
-    private enum TutorialState
-    {
-        FanBeltInfo,
-        FanBelt,
-        CompleteTutorial
-    }
+	public static void Start()
+	{
+		mTutorial.Start();
+	}
 
-    /// <summary>
-    /// Starts the tutorial from its first step each time the mini-game opens, until it has once
-    /// been finished.
-    /// </summary>
-    public static void Start()
-    {
-        if (Player.mTutorialFanBelt == true)
-        {
-            return;
-        }
-
-        if (mWatch == null)
-        {
-            mWatch = new GameObject("TutorialFanBelt");
-            mWatch.AddComponent<Watch>();
-        }
-        mActive = true;
-        mState = 0;
-        mNextState = (TutorialState)mState;
-        SetData();
-    }
-
-    /// <summary>
-    /// Any token other than the one the current step waits for is ignored. The step advances at
-    /// once, as the mini-game sends its token after it has already closed itself.
-    /// </summary>
-    public static void SetNext(string data)
-    {
-        if (mActive == false || data != mContinue)
-        {
-            return;
-        }
-
-        mState++;
-        mNextState = (TutorialState)mState;
-        SetData();
-    }
-
-    /// <summary>
-    /// Shows the text of mNextState and sets the token it waits for. While an info step waits for
-    /// a tap, the mini-game takes no input, so the tap only closes the info.
-    /// </summary>
-    private static void SetData()
-    {
-        mContinue = string.Empty;
-
-        // FANBELT INFO
-        if (mNextState == TutorialState.FanBeltInfo)
-        {
-            Player.mFanBelt.mCanUse = false;
-            Interface.mPanelTutorial.SetInfo(TranslateState.TutorialFanBeltInfo, TranslateState.Continue);
-            Interface.mPanelTutorial.SetPosition(new Vector2(0, -50));
-            Interface.mPanelTutorial.Show();
-            Audio.PlayOneTime(SoundType.Popup);
-            mWaitFrame = true;
-            mContinue = "InputDown";
-            return;
-        }
-
-        // FANBELT
-        if (mNextState == TutorialState.FanBelt)
-        {
-            Player.mFanBelt.mCanUse = true;
-            Interface.mPanelTutorial.SetInfo(TranslateState.TutorialFanBelt, TranslateState.Empty);
-            Interface.mPanelTutorial.Show();
-            mContinue = "FanBeltComplete";
-            return;
-        }
-
-        if (mNextState == TutorialState.CompleteTutorial)
-        {
-            CompleteTutorial();
-        }
-    }
-
-    public static void CompleteTutorial()
-    {
-        Interface.mPanelTutorial.Hide();
-        // Marks the tutorial as done so that Start will not run it again.
-        Player.mTutorialFanBelt = true;
-        End();
-    }
-
-    /// <summary>
-    /// Stops the tutorial without marking it done, when the mini-game is left before the end.
-    /// </summary>
-    public static void Stop()
-    {
-        Interface.mPanelTutorial.Hide();
-        End();
-    }
-
-    private static void End()
-    {
-        mActive = false;
-        mState = -1;
-        mContinue = string.Empty;
-        Player.mFanBelt.mCanUse = true;
-
-        if (mWatch != null)
-        {
-            Object.Destroy(mWatch);
-            mWatch = null;
-        }
-    }
-
-    /// <summary>
-    /// Follows the mini-game frame by frame: a tap closes an info step, and once the game is closed
-    /// before the last step, the tutorial is stopped and the next fitting starts it again.
-    /// </summary>
-    private class Watch : MonoBehaviour
-    {
-        void Update()
-        {
-            if (mActive == false)
-            {
-                return;
-            }
-
-            if (Player.mMiniGame == false)
-            {
-                Stop();
-                return;
-            }
-
-            if (mContinue == "InputDown")
-            {
-                if (mWaitFrame)
-                {
-                    mWaitFrame = false;
-                    return;
-                }
-
-                if (GameInput.GetDown())
-                {
-                    Audio.PlayOneTime(SoundType.Tap);
-                    SetNext("InputDown");
-                }
-            }
-        }
-    }
+	public static void SetNext(string data)
+	{
+		mTutorial.SetNext(data);
+	}
 }

@@ -119,45 +119,115 @@ public class MiniGamesTests
 	}
 
 	/// <summary>
-	/// The first start's guided order, each step answered as the player would, as far as the blank
-	/// car allows: the door step waits for a door that the blank car model does not hold.
+	/// The first start's guided order, each step answered as the player would, through to the end
+	/// of the tutorial: it is saved as done, and the next start runs no tutorial.
 	/// </summary>
 	[Fact]
-	public void TheFirstStartsGuidedOrderRunsUpToTheDoor()
+	public void TheFirstStartsGuidedOrderRunsToTheEndAndNeverAgain()
 	{
-		Fresh.Run(GuidedOrder);
+		string save = (string)Fresh.Run(GuidedOrder);
+		Fresh.Run(NoTutorial, save);
 	}
 
-	private static void GuidedOrder()
+	private static string GuidedOrder()
 	{
-		GameStart.ToMain();
+		string save = GameStart.ToMain();
 		// The tutorial's order arrives with the first second of play.
 		GameHost.RunFrames(90);
 		Type states = typeof(Tutorial).GetNestedType("TutorialState", BindingFlags.NonPublic);
-		string[] steps = { "Welcome", "MainInfo", "Orders", "Order", "Accept", "ServiceStart", "SelectCar", "AcceptStart", "ServiceDescription", "OpenDoorInfo", "OpenDoor" };
-		foreach (string step in steps)
+		int state = Tutorial.mState;
+		int cash = Player.mCash;
+		while (Tutorial.mActive)
 		{
-			Assert.Equal(step, Enum.GetName(states, Tutorial.mState));
-			switch (step)
-			{
-				case "Orders": Interface.mPanelTop.OnOrders(); break;
-				case "Order": Interface.mPanelOrders.mItems[0].OnClick(); break;
-				case "Accept": Interface.mPanelStartOrder.OnYes(); break;
-				case "SelectCar":
-					// A tap on the car that Workshop would take, were there geometry to hit.
-					Assert.Equal("Car_1", Player.mCar.name);
-					Interface.mPanelQuestion.Set(TranslateState.ServiceStart, Player.mWorkshop.OrderStart, null);
-					Interface.mPanelQuestion.Show();
-					Tutorial.SetNext("SelectCar");
-					break;
-				case "AcceptStart": Interface.mPanelQuestion.OnYes(); break;
-				case "OpenDoor": break;
-				default: Assert.Equal("InputDown", Tutorial.mContinue); Tap(); break;
-			}
+			string step = Enum.GetName(states, Tutorial.mState);
+			GuidedStep(step);
 			GameHost.RunFrames(3);
+			if (step == "WaitDetach") GameHost.RunFrames(60);
+			Assert.True(Tutorial.mState == state + 1, "stopped at " + step);
+			state = Tutorial.mState;
 		}
-		Assert.True(Order.mService);
-		Assert.Equal("OpenDoor", Tutorial.mContinue);
+		Assert.Equal(Enum.GetNames(states).Length - 1, Tutorial.mState);
+		Assert.True(Player.mTutorial);
+		// The guided order was paid, and the tutorial's objects are gone.
+		Assert.True(Player.mCash > cash);
+		Assert.Null(Player.mCar);
+		GameHost.RunFrames(1);
+		Assert.Null(GameObject.Find("Tutorial"));
+		Assert.Empty(StandIn.Exceptions);
+		GameHost.Quit();
+		return save;
+	}
+
+	/// <summary>
+	/// What the player does at each step. Physics.Raycast finds nothing here, so a tap on the car
+	/// is the public method that the tap reaches (Car.OnTouchUp: BusDoor.Selected, SelectGroup).
+	/// </summary>
+	private static void GuidedStep(string step)
+	{
+		Car car = Player.mCar;
+		switch (step)
+		{
+			case "Orders": Interface.mPanelTop.OnOrders(); break;
+			case "Order": Interface.mPanelOrders.mItems[0].OnClick(); break;
+			case "Accept": Interface.mPanelStartOrder.OnYes(); break;
+			case "SelectCar":
+				// Workshop.SelectCar sends this token only after a raycast hits the car.
+				Assert.Equal("Car_1", car.name);
+				Interface.mPanelQuestion.Set(TranslateState.ServiceStart, Player.mWorkshop.OrderStart, null);
+				Interface.mPanelQuestion.Show();
+				Tutorial.SetNext("SelectCar");
+				break;
+			case "AcceptStart": Interface.mPanelQuestion.OnYes(); break;
+			case "OpenDoor":
+				Transform panel = car.transform.Find("Body/D/C1_D_Przednie/C1_D_Przednie1/Collider - Drzwi");
+				panel.parent.parent.GetComponent<BusDoor>().Selected();
+				break;
+			case "SelectDashboard": SelectGroup(car, "W"); break;
+			case "SelectMask": SelectGroup(car, "S"); break;
+			case "SelectChassis": SelectGroup(car, "P"); break;
+			case "BackDashboard":
+			case "BackMask":
+			case "BackChassis": Interface.mPanelRight.transform.Find("ButtonBack").GetComponent<Button>().onClick.Invoke(); break;
+			case "OrderInfo": Interface.mPanelTop.OnService(); break;
+			case "CloseServicePanel":
+			case "BackTask":
+			case "BackStatictics": Interface.mPanelBottom.BottomBack(); break;
+			case "SelectWheel": SelectGroup(car, "K3"); break;
+			case "WheelDetach": Interface.mPanelLeft.onDetach(); break;
+			case "WaitDetach": break;
+			case "WheelDetached": Interface.mPanelRight.onDetached(); break;
+			case "SelectDestroyedWheel": Interface.mPanelDetached.mItems[0].OnClick(); break;
+			case "ButtonReplace": Interface.mPanelDetached.OnReplace(); break;
+			case "ChooseWheel": Tutorial.GetReplaceItem().GetComponent<UnitItem>().OnClick(); break;
+			case "WheelRepaired": Interface.mPanelDetached.OnAttach(); break;
+			case "AcceptComplete":
+				// OK shows once the summary has counted up.
+				GameObject ok = Interface.mPanelEndOrder.transform.Find("ButtonOk").gameObject;
+				for (int i = 0; i < 300 && !ok.activeSelf; i++) GameHost.RunFrames(1);
+				Interface.mPanelEndOrder.onAccept();
+				break;
+			case "Tasks": Interface.mPanelTop.OnTasks(); break;
+			case "Statictics": Interface.mPanelStatistics.Show(); break;
+			default: Assert.Equal("InputDown", Tutorial.mContinue); Tap(); break;
+		}
+	}
+
+	/// <summary>
+	/// A tap on a part of the group: Car.OnTouchUp selects the group of the part's collider.
+	/// </summary>
+	private static void SelectGroup(Car car, string group)
+	{
+		Unit unit = car.mUnits.First(u => u.transform.parent.name == group && (group[0] != 'K' || u.name.Contains("Kolo")));
+		car.SelectGroup(unit.mCollisions[0].GetComponent<Collider>());
+	}
+
+	private static void NoTutorial(string save)
+	{
+		GameStart.ToMain(save);
+		GameHost.RunFrames(60);
+		Assert.True(Player.mTutorial);
+		Assert.False(Tutorial.mActive);
+		Assert.Null(GameObject.Find("Tutorial"));
 		Assert.Empty(StandIn.Exceptions);
 	}
 

@@ -183,8 +183,7 @@ public class ServiceTests
 		Assert.Null(Player.mCar);
 
 		// The level notice waits until every panel has gone.
-		EndHideAnimations();
-		GameHost.RunFrames(1);
+		GameHost.RunFrames(20);
 		Assert.True(Interface.mPanelLevel.gameObject.activeSelf);
 		Assert.False(Player.mInfoLevel);
 		Assert.Empty(StandIn.Exceptions);
@@ -244,14 +243,5 @@ public class ServiceTests
 		{
 			Assert.Same(look(o), o.mObject.GetComponent<Renderer>().sharedMaterial);
 		}
-	}
-
-	/// <summary>
-	/// The end of each panel's hide clip calls its HideSilent; the stand-in plays no clips.
-	/// </summary>
-	private static void EndHideAnimations()
-	{
-		foreach (Panel p in Panel.mShowed.ToArray()) if (!p.mAnimator.GetBool("state")) p.HideSilent();
-		foreach (PanelMain p in PanelMain.mShowed.ToArray()) if (!p.mAnimator.GetBool("state")) p.HideSilent();
 	}
 }

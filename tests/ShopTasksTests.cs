@@ -87,14 +87,14 @@ public class ShopTasksTests
 		Assert.Equal(Task.mList, Interface.mPanelTasks.mItems.Select(i => i.mTask));
 
 		// A countable task shows its count and percent; the level and career tasks show none.
-		Task lTask = Task.Add(TaskData.Get("C14"));
+		// (The offer may already hold the same task: it is the one that counts then.)
+		Task lTask = Task.mList.FirstOrDefault(t => t.mData == TaskData.Get("C14")) ?? Task.Add(TaskData.Get("C14"));
 		for (int i = 0; i < 4; i++)
 		{
 			Player.SetVulcanized();
 		}
 		Interface.mPanelTasks.Show();
-		TaskItem lItem = Interface.mPanelTasks.mItems.Last();
-		Assert.Same(lTask, lItem.mTask);
+		TaskItem lItem = Interface.mPanelTasks.mItems.Single(i => i.mTask == lTask);
 		Assert.Equal("4/10", Text(lItem, "Progress"));
 		Assert.Equal("40%", Text(lItem, "Percent"));
 		Assert.True(lItem.transform.Find("Progress").gameObject.activeSelf);
