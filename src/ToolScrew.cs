@@ -277,7 +277,7 @@ public class ToolScrew : MonoBehaviour
 			if (GameInput.GetDown())
 			{
 				RaycastHit hit;
-				if (Physics.Raycast(Camera.main.ScreenPointToRay(GameInput.GetPosition()), out hit) && hit.collider != null && IsInside(hit.collider.transform, mScrew))
+				if (Physics.Raycast(Camera.main.ScreenPointToRay(GameInput.GetPosition()), out hit) && hit.collider != null && hit.collider.transform.IsChildOf(mScrew))
 				{
 					onToolbox();
 				}
@@ -319,19 +319,6 @@ public class ToolScrew : MonoBehaviour
 		{
 			mRotating = false;
 		}
-	}
-
-	static bool IsInside(Transform picked, Transform root)
-	{
-		while (picked != null)
-		{
-			if (picked == root)
-			{
-				return true;
-			}
-			picked = picked.parent;
-		}
-		return false;
 	}
 
 	/// <summary>

@@ -162,7 +162,7 @@ public class Toolbox : MonoBehaviour
 	{
 		for (int i = 0; i < mWrenches.Count; i++)
 		{
-			if (IsInside(picked, mWrenches[i]))
+			if (picked.IsChildOf(mWrenches[i]))
 			{
 				if (mDrawerOpen[mWrenchDrawers[i]])
 				{
@@ -178,25 +178,12 @@ public class Toolbox : MonoBehaviour
 
 		for (int i = 0; i < mDrawers.Count; i++)
 		{
-			if (IsInside(picked, mDrawers[i]))
+			if (picked.IsChildOf(mDrawers[i]))
 			{
 				onDrawer(i);
 				return;
 			}
 		}
-	}
-
-	static bool IsInside(Transform picked, Transform root)
-	{
-		while (picked != null)
-		{
-			if (picked == root)
-			{
-				return true;
-			}
-			picked = picked.parent;
-		}
-		return false;
 	}
 
 	/// <summary>
