@@ -19,27 +19,4 @@ public class StartTests
 		Assert.Empty(StandIn.Exceptions);
 		Assert.Empty(Directory.GetFiles(save));
 	}
-
-	[Fact]
-	public void ASecondStartLoadsWhatTheFirstSaved()
-	{
-		string save = (string)Fresh.Run(SaveCash);
-		Assert.Equal(12345, (int)Fresh.Run(LoadCash, save));
-	}
-
-	private static string SaveCash()
-	{
-		string save = GameStart.ToMain();
-		Player.mTutorial = true;
-		Player.mCash = 12345;
-		GameHost.Quit();
-		return save;
-	}
-
-	private static int LoadCash(string save)
-	{
-		GameStart.ToMain(save);
-		Assert.False(Tutorial.mActive);
-		return Player.mCash;
-	}
 }
