@@ -11,9 +11,6 @@ using UnityEngine;
 /// </summary>
 public class ToolScrew : MonoBehaviour
 {
-	[NonSerialized]
-	public bool mCanUse = true;
-
 	Unit mUnit;
 	/// <summary>
 	/// The wrench mounted on the bolt; None until a fitting one is taken from the cabinet.
@@ -250,7 +247,7 @@ public class ToolScrew : MonoBehaviour
 
 	void Update()
 	{
-		if (mUnit == null || !mCanUse)
+		if (mUnit == null)
 		{
 			return;
 		}

@@ -13,7 +13,6 @@ public class TutorialFanBelt
 		delegate (bool canUse) { Player.mFanBelt.mCanUse = canUse; });
 
 	public static bool mActive { get { return mTutorial.mActive; } }
-	public static string mContinue { get { return mTutorial.mContinue; } }
 
 	public static void Start()
 	{

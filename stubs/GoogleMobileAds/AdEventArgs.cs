@@ -8,7 +8,6 @@ namespace GoogleMobileAds.Api
 	/// </summary>
 	public class AdFailedToLoadEventArgs : EventArgs
 	{
-		public string Message { get; set; }
 	}
 
 	/// <summary>

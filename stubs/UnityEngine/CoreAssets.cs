@@ -55,8 +55,6 @@ namespace UnityEngine
 
 		public static T[] LoadAll<T>(string path) where T : Object { return Array.ConvertAll(LoadAll(path, typeof(T)), o => (T)o); }
 
-		public static Object[] LoadAll(string path) { return LoadAll(path, typeof(Object)); }
-
 		/// <summary>Every asset under the folder: one per file of src/Resources/&lt;folder&gt; (and below), and the assets
 		/// the host set there, in order of name.</summary>
 		public static Object[] LoadAll(string path, Type systemTypeInstance)
@@ -217,7 +215,6 @@ namespace UnityEngine
 		public Texture GetTexture(string name) { return this.mTextures.TryGetValue(name, out Texture t) ? t : null; }
 		public void SetFloat(string name, float value) { this.mFloats[name] = value; }
 		public float GetFloat(string name) { return this.mFloats.TryGetValue(name, out float f) ? f : 0f; }
-		public bool HasProperty(string name) { return this.mColors.ContainsKey(name) || this.mTextures.ContainsKey(name) || this.mFloats.ContainsKey(name); }
 
 		internal override Object CloneAsset() { return new Material(this); }
 	}

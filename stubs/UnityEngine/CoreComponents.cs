@@ -147,9 +147,6 @@ namespace UnityEngine
 	{
 		public static Vector3 gravity { get; set; } = new Vector3(0f, -9.81f, 0f);
 
-		public static bool Raycast(Ray ray) { return false; }
-		public static bool Raycast(Ray ray, float maxDistance) { return false; }
-
 		public static bool Raycast(Ray ray, out RaycastHit hitInfo) { return Raycast(ray, out hitInfo, float.PositiveInfinity); }
 
 		public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance)
@@ -163,7 +160,6 @@ namespace UnityEngine
 	public class Collider : Component
 	{
 		public bool enabled { get; set; } = true;
-		public bool isTrigger { get; set; }
 
 		/// <summary>The world box; without geometry an empty box at the object's place.</summary>
 		public virtual Bounds bounds { get { return new Bounds(this.transform.position, Vector3.zero); } }
@@ -207,8 +203,6 @@ namespace UnityEngine
 
 		public Vector3 velocity { get; set; }
 		public bool useGravity { get; set; } = true;
-		public bool isKinematic { get; set; }
-		public float drag { get; set; }
 
 		/// <summary>One fixed step of every live body on an active scene object.</summary>
 		internal static void Step(float dt)
@@ -216,21 +210,16 @@ namespace UnityEngine
 			sAll.RemoveAll(b => b.mDestroyed);
 			foreach (Rigidbody b in sAll.ToArray())
 			{
-				if (b.isKinematic || b.mGameObject == null || b.mGameObject.mAsset || !b.mGameObject.activeInHierarchy) continue;
+				if (b.mGameObject == null || b.mGameObject.mAsset || !b.mGameObject.activeInHierarchy) continue;
 				Vector3 v = b.velocity;
 				if (b.useGravity) v = v + Physics.gravity * dt;
-				if (b.drag > 0f) v = v * Math.Max(0f, 1f - b.drag * dt);
 				b.velocity = v;
 				b.transform.position = b.transform.position + v * dt;
 			}
 		}
 	}
 
-	public class MeshCollider : Collider
-	{
-		public Mesh sharedMesh { get; set; }
-		public bool convex { get; set; }
-	}
+	public class MeshCollider : Collider { }
 
 	#endregion
 
@@ -243,7 +232,6 @@ namespace UnityEngine
 		public bool orthographic { get; set; }
 		public float orthographicSize { get; set; } = 5f;
 		public float nearClipPlane { get; set; } = 0.3f;
-		public float farClipPlane { get; set; } = 1000f;
 		public float aspect { get { return Screen.height > 0 ? (float)Screen.width / Screen.height : 1f; } }
 
 		/// <summary>The enabled Camera of the first active scene object tagged "MainCamera".</summary>
@@ -325,12 +313,8 @@ namespace UnityEngine
 		}
 	}
 
-	/// <summary>A light: lights nothing here, keeps its settings.</summary>
-	public class Light : Behaviour
-	{
-		public float intensity { get; set; } = 1f;
-		public Color color { get; set; } = Color.white;
-	}
+	/// <summary>A light: lights nothing here; the game switches it on and off and moves it.</summary>
+	public class Light : Behaviour { }
 
 	#endregion
 
@@ -344,7 +328,6 @@ namespace UnityEngine
 
 		public AudioClip clip { get; set; }
 		public float volume { get; set; } = 1f;
-		public bool mute { get; set; }
 		public bool loop { get; set; }
 
 		public bool isPlaying
@@ -392,8 +375,6 @@ namespace UnityEngine
 	{
 		internal static readonly List<Animator> sAll = new List<Animator>();
 		readonly Dictionary<string, bool> mBools = new Dictionary<string, bool>();
-		readonly Dictionary<string, float> mFloats = new Dictionary<string, float>();
-		readonly Dictionary<string, int> mInts = new Dictionary<string, int>();
 		readonly HashSet<string> mTriggers = new HashSet<string>();
 		[NonSerialized] bool mInitialized;
 
@@ -422,10 +403,6 @@ namespace UnityEngine
 				if (e.parameter == name && e.value == value) { this.mEventMessage = e.message; this.mEventTime = e.time; }
 		}
 		public bool GetBool(string name) { return this.mBools.TryGetValue(name, out bool v) && v; }
-		public void SetFloat(string name, float value) { this.mFloats[name] = value; }
-		public float GetFloat(string name) { return this.mFloats.TryGetValue(name, out float v) ? v : 0f; }
-		public void SetInteger(string name, int value) { this.mInts[name] = value; }
-		public int GetInteger(string name) { return this.mInts.TryGetValue(name, out int v) ? v : 0; }
 		public void SetTrigger(string name) { this.mTriggers.Add(name); }
 		public void ResetTrigger(string name) { this.mTriggers.Remove(name); }
 		public bool IsTriggerSet(string name) { return this.mTriggers.Contains(name); }

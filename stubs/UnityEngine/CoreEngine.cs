@@ -260,7 +260,6 @@ namespace UnityEngine
 		internal static void Frame(float dt)
 		{
 			Time.sFrameCount++;
-			Time.sUnscaledDeltaTime = dt;
 			Time.sUnscaledTime += dt;
 			Time.sDeltaTime = dt * Time.timeScale;
 			Time.sTime += Time.sDeltaTime;
@@ -271,7 +270,6 @@ namespace UnityEngine
 			while (Time.fixedDeltaTime > 0f && sFixedAccumulator >= Time.fixedDeltaTime)
 			{
 				sFixedAccumulator -= Time.fixedDeltaTime;
-				Time.sFixedTime += Time.fixedDeltaTime;
 				Time.sDeltaTime = Time.fixedDeltaTime;
 				RunMessage("FixedUpdate");
 				Rigidbody.Step(Time.fixedDeltaTime);
@@ -308,16 +306,6 @@ namespace UnityEngine
 			sInvokes.Add(new InvokeEntry { mOwner = mb, mMethod = name, mDue = Time.sTime + time, mRate = rate });
 		}
 
-		internal static void CancelInvoke(MonoBehaviour mb, string name)
-		{
-			sInvokes.RemoveAll(e => e.mOwner == (object)mb && (name == null || e.mMethod == name));
-		}
-
-		internal static bool IsInvoking(MonoBehaviour mb, string name)
-		{
-			return sInvokes.Exists(e => e.mOwner == (object)mb && (name == null || e.mMethod == name));
-		}
-
 		#endregion
 
 		#region Coroutines
@@ -330,7 +318,7 @@ namespace UnityEngine
 				Debug.LogError("Coroutine couldn't be started because the the game object '" + mb?.name + "' is inactive!");
 				return null;
 			}
-			Coroutine c = new Coroutine { mOwner = mb, mMethodName = name, mRoutine = routine };
+			Coroutine c = new Coroutine { mOwner = mb, mMethodName = name };
 			c.mStack.Push(routine);
 			sCoroutines.Add(c);
 			Step(c);

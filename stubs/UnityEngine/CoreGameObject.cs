@@ -91,9 +91,6 @@ namespace UnityEngine
 			}
 			if (type.IsAbstract || !typeof(Component).IsAssignableFrom(type))
 				throw new ArgumentException("AddComponent: cannot add a component of type " + type.Name);
-			foreach (RequireComponent req in type.GetCustomAttributes(typeof(RequireComponent), true))
-				foreach (Type need in new[] { req.m_Type0, req.m_Type1, req.m_Type2 })
-					if (need != null && this.GetComponent(need) == null) this.AddComponent(need);
 			if (NeedsRect(type)) this.NeedRect();
 			Component c = (Component)Activator.CreateInstance(type, true);
 			c.mGameObject = this;
@@ -105,10 +102,7 @@ namespace UnityEngine
 		/// <summary>UI components live on a RectTransform, as in Unity.</summary>
 		internal static bool NeedsRect(Type type)
 		{
-			if (type.Namespace == "UnityEngine.UI" || type.FullName == "UnityEngine.Canvas") return true;
-			foreach (RequireComponent req in type.GetCustomAttributes(typeof(RequireComponent), true))
-				if (req.m_Type0 == typeof(RectTransform) || req.m_Type1 == typeof(RectTransform) || req.m_Type2 == typeof(RectTransform)) return true;
-			return false;
+			return type.Namespace == "UnityEngine.UI" || type.FullName == "UnityEngine.Canvas";
 		}
 
 		/// <summary>Turns the plain Transform into a RectTransform, keeping place, parent and children.</summary>

@@ -7,20 +7,14 @@ namespace UnityEngine
 {
 	public enum TouchPhase { Began = 0, Moved = 1, Stationary = 2, Ended = 3, Canceled = 4 }
 
-	public enum TouchType { Direct = 0, Indirect = 1, Stylus = 2 }
-
 	/// <summary>One finger on the screen.</summary>
 	public struct Touch
 	{
 		public int fingerId { get; set; }
 		public Vector2 position { get; set; }
-		public Vector2 rawPosition { get; set; }
 		public Vector2 deltaPosition { get; set; }
 		public float deltaTime { get; set; }
-		public int tapCount { get; set; }
 		public TouchPhase phase { get; set; }
-		public TouchType type { get; set; }
-		public float pressure { get; set; }
 	}
 
 	public enum KeyCode
@@ -43,12 +37,10 @@ namespace UnityEngine
 		static readonly HashSet<KeyCode> sHeld = new HashSet<KeyCode>();
 		static readonly HashSet<KeyCode> sDown = new HashSet<KeyCode>();
 		static readonly HashSet<KeyCode> sUp = new HashSet<KeyCode>();
-		static readonly Dictionary<string, float> sAxes = new Dictionary<string, float>();
 		static Touch[] sTouches = new Touch[0];
 
 		public static Vector3 mousePosition { get; set; }
 		public static Vector2 mouseScrollDelta { get; set; }
-		public static bool multiTouchEnabled { get; set; } = true;
 
 		#region Setters (host and tests)
 
@@ -59,13 +51,8 @@ namespace UnityEngine
 			else if (!down && sHeld.Remove(key)) sUp.Add(key);
 		}
 
-		/// <summary>Presses or releases a mouse button (0 left, 1 right, 2 middle).</summary>
-		public static void SetMouseButton(int button, bool down) { SetKey(KeyCode.Mouse0 + button, down); }
-
 		/// <summary>The fingers on the screen, as GetTouch and touchCount give them.</summary>
 		public static void SetTouches(params Touch[] touches) { sTouches = touches ?? new Touch[0]; }
-
-		public static void SetAxis(string axisName, float value) { sAxes[axisName] = value; }
 
 		#endregion
 
@@ -76,12 +63,10 @@ namespace UnityEngine
 		public static bool GetMouseButtonDown(int button) { return GetKeyDown(KeyCode.Mouse0 + button); }
 		public static bool GetMouseButtonUp(int button) { return GetKeyUp(KeyCode.Mouse0 + button); }
 
-		/// <summary>An axis value set with SetAxis; "Mouse ScrollWheel"/"ScrollWheel" follow mouseScrollDelta when not set.</summary>
+		/// <summary>"Mouse ScrollWheel"/"ScrollWheel" follow mouseScrollDelta; no other axis is set here.</summary>
 		public static float GetAxis(string axisName)
 		{
-			if (sAxes.TryGetValue(axisName, out float v)) return v;
-			if (axisName.EndsWith("ScrollWheel")) return mouseScrollDelta.y * 0.1f;
-			return 0f;
+			return axisName.EndsWith("ScrollWheel") ? mouseScrollDelta.y * 0.1f : 0f;
 		}
 
 		public static int touchCount { get { return sTouches.Length; } }
@@ -106,11 +91,9 @@ namespace UnityEngine
 			sHeld.Clear();
 			sDown.Clear();
 			sUp.Clear();
-			sAxes.Clear();
 			sTouches = new Touch[0];
 			mousePosition = Vector3.zero;
 			mouseScrollDelta = Vector2.zero;
-			multiTouchEnabled = true;
 		}
 	}
 

@@ -17,18 +17,12 @@ namespace UnityEngine
 
 		public void Invoke(string methodName, float time) { Engine.AddInvoke(this, methodName, time, -1f); }
 		public void InvokeRepeating(string methodName, float time, float repeatRate) { Engine.AddInvoke(this, methodName, time, repeatRate); }
-		public void CancelInvoke() { Engine.CancelInvoke(this, null); }
-		public void CancelInvoke(string methodName) { Engine.CancelInvoke(this, methodName); }
-		public bool IsInvoking() { return Engine.IsInvoking(this, null); }
-		public bool IsInvoking(string methodName) { return Engine.IsInvoking(this, methodName); }
 
 		#endregion
 
 		#region Coroutines
 
 		public Coroutine StartCoroutine(IEnumerator routine) { return Engine.StartCoroutine(this, routine, null); }
-
-		public Coroutine StartCoroutine(string methodName) { return this.StartCoroutine(methodName, null); }
 
 		/// <summary>Starts the named IEnumerator method (with its one argument, if it takes one).</summary>
 		public Coroutine StartCoroutine(string methodName, object value)
@@ -43,9 +37,6 @@ namespace UnityEngine
 		}
 
 		public void StopCoroutine(string methodName) { Engine.StopCoroutines(this, c => c.mMethodName == methodName); }
-		public void StopCoroutine(IEnumerator routine) { Engine.StopCoroutines(this, c => c.mRoutine == routine); }
-		public void StopCoroutine(Coroutine routine) { Engine.StopCoroutines(this, c => c == routine); }
-		public void StopAllCoroutines() { Engine.StopCoroutines(this, c => true); }
 
 		#endregion
 	}
@@ -58,7 +49,6 @@ namespace UnityEngine
 	{
 		internal MonoBehaviour mOwner;
 		internal string mMethodName;
-		internal IEnumerator mRoutine;
 		internal readonly System.Collections.Generic.Stack<IEnumerator> mStack = new System.Collections.Generic.Stack<IEnumerator>();
 		internal object mWait;
 		internal float mWaitUntil;

@@ -18,8 +18,6 @@ namespace UnityEngine
 			set { this.mName = value ?? string.Empty; }
 		}
 
-		public int GetInstanceID() { return this.mId; }
-
 		public override string ToString() { return this.name + " (" + this.GetType().FullName + ")"; }
 		public override bool Equals(object other) { return other is Object o ? this == o : (other == null && this.mDestroyed); }
 		public override int GetHashCode() { return this.mId; }
@@ -38,7 +36,6 @@ namespace UnityEngine
 
 		/// <summary>Removes the object at the end of the current frame (at once in edit mode).</summary>
 		public static void Destroy(Object obj) { Engine.Destroy(obj, 0f); }
-		public static void Destroy(Object obj, float t) { Engine.Destroy(obj, t); }
 		public static void DestroyImmediate(Object obj) { Engine.DestroyNow(obj); }
 		public static void DontDestroyOnLoad(Object target)
 		{
@@ -47,10 +44,8 @@ namespace UnityEngine
 		}
 
 		public static Object Instantiate(Object original) { return Cloner.Clone(original, null, false, null, null); }
-		public static Object Instantiate(Object original, Transform parent) { return Cloner.Clone(original, parent, false, null, null); }
 		public static Object Instantiate(Object original, Vector3 position, Quaternion rotation) { return Cloner.Clone(original, null, true, position, rotation); }
 		public static T Instantiate<T>(T original) where T : Object { return (T)Cloner.Clone(original, null, false, null, null); }
-		public static T Instantiate<T>(T original, Transform parent) where T : Object { return (T)Cloner.Clone(original, parent, false, null, null); }
 		public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object { return (T)Cloner.Clone(original, null, true, position, rotation); }
 
 		/// <summary>The components (or objects) of the type on active scene objects.</summary>
@@ -95,16 +90,9 @@ namespace UnityEngine
 			get { return this.mGameObject.tag; }
 			set { this.mGameObject.tag = value; }
 		}
-		public bool CompareTag(string tag) { return this.mGameObject.CompareTag(tag); }
 
 		public T GetComponent<T>() { return this.mGameObject.GetComponent<T>(); }
-		public Component GetComponent(Type type) { return this.mGameObject.GetComponent(type); }
-		public T[] GetComponents<T>() { return this.mGameObject.GetComponents<T>(); }
-		public T GetComponentInChildren<T>() { return this.mGameObject.GetComponentInChildren<T>(); }
-		public T GetComponentInChildren<T>(bool includeInactive) { return this.mGameObject.GetComponentInChildren<T>(includeInactive); }
 		public T[] GetComponentsInChildren<T>() { return this.mGameObject.GetComponentsInChildren<T>(); }
-		public T[] GetComponentsInChildren<T>(bool includeInactive) { return this.mGameObject.GetComponentsInChildren<T>(includeInactive); }
-		public T GetComponentInParent<T>() { return this.mGameObject.GetComponentInParent<T>(); }
 	}
 
 	/// <summary>A component that can be switched on and off.</summary>

@@ -90,17 +90,14 @@ namespace UnityEngine
 	/// <summary>Frame time; it advances only with StandIn.RunFrames.</summary>
 	public static class Time
 	{
-		internal static float sTime, sDeltaTime, sUnscaledTime, sUnscaledDeltaTime, sFixedTime;
+		internal static float sTime, sDeltaTime, sUnscaledTime;
 		internal static int sFrameCount;
 		static float sTimeScale = 1f;
 
 		public static float time { get { return sTime; } }
 		public static float deltaTime { get { return sDeltaTime; } }
 		public static float unscaledTime { get { return sUnscaledTime; } }
-		public static float unscaledDeltaTime { get { return sUnscaledDeltaTime; } }
 		public static float fixedDeltaTime { get; set; } = 0.02f;
-		/// <summary>Time since start, counted in the frames' unscaled time.</summary>
-		public static float realtimeSinceStartup { get { return sUnscaledTime; } }
 		public static int frameCount { get { return sFrameCount; } }
 
 		public static float timeScale
@@ -115,7 +112,7 @@ namespace UnityEngine
 
 		internal static void Clear()
 		{
-			sTime = sDeltaTime = sUnscaledTime = sUnscaledDeltaTime = sFixedTime = 0f;
+			sTime = sDeltaTime = sUnscaledTime = 0f;
 			sFrameCount = 0;
 			sTimeScale = 1f;
 			fixedDeltaTime = 0.02f;
@@ -205,13 +202,9 @@ namespace UnityEngine
 		}
 	}
 
-	public enum LogType { Error = 0, Assert = 1, Warning = 2, Log = 3, Exception = 4 }
-
 	/// <summary>The log: written to standard output.</summary>
 	public static class Debug
 	{
-		public static bool isDebugBuild { get; set; } = true;
-
 		static void Write(string kind, object message)
 		{
 			string text = message == null ? "Null" : message.ToString();
@@ -219,13 +212,9 @@ namespace UnityEngine
 		}
 
 		public static void Log(object message) { Write(null, message); }
-		public static void Log(object message, Object context) { Write(null, message); }
 		public static void LogWarning(object message) { Write("Warning", message); }
-		public static void LogWarning(object message, Object context) { Write("Warning", message); }
 		public static void LogError(object message) { Write("Error", message); }
-		public static void LogError(object message, Object context) { Write("Error", message); }
 		public static void LogException(Exception exception) { Write("Exception", exception); }
-		public static void LogException(Exception exception, Object context) { Write("Exception", exception); }
 	}
 
 	/// <summary>An engine error.</summary>

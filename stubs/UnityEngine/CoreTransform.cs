@@ -88,8 +88,6 @@ namespace UnityEngine
 		}
 
 		public int GetSiblingIndex() { Transform t = this.Live; return t.mParent != null ? t.mParent.mChildren.IndexOf(t) : Engine.RootIndex(t.mGameObject); }
-		public void SetAsFirstSibling() { this.SetSiblingIndex(0); }
-		public void SetAsLastSibling() { this.SetSiblingIndex(int.MaxValue); }
 
 		public void SetSiblingIndex(int index)
 		{
@@ -141,7 +139,7 @@ namespace UnityEngine
 		public Quaternion localRotation
 		{
 			get { return this.Live.mLocalRotation; }
-			set { this.Live.mLocalRotation = Normalize(value); }
+			set { this.Live.mLocalRotation = Quaternion.Normalize(value); }
 		}
 
 		public Vector3 localScale
@@ -165,7 +163,7 @@ namespace UnityEngine
 		public Quaternion rotation
 		{
 			get { Transform t = this.Live; return t.mParent != null ? t.mParent.rotation * t.mLocalRotation : t.mLocalRotation; }
-			set { Transform t = this.Live; t.mLocalRotation = Normalize(t.mParent != null ? Quaternion.Inverse(t.mParent.rotation) * value : value); }
+			set { Transform t = this.Live; t.mLocalRotation = Quaternion.Normalize(t.mParent != null ? Quaternion.Inverse(t.mParent.rotation) * value : value); }
 		}
 
 		public Vector3 eulerAngles
@@ -200,12 +198,6 @@ namespace UnityEngine
 			set { this.rotation = Quaternion.FromToRotation(Vector3.up, value); }
 		}
 
-		static Quaternion Normalize(Quaternion q)
-		{
-			float m = (float)Math.Sqrt(q.x * q.x + q.y * q.y + q.z * q.z + q.w * q.w);
-			return m > 1e-6f ? new Quaternion(q.x / m, q.y / m, q.z / m, q.w / m) : Quaternion.identity;
-		}
-
 		/// <summary>A point from this transform's space to world space.</summary>
 		public Vector3 TransformPoint(Vector3 p)
 		{
@@ -224,22 +216,17 @@ namespace UnityEngine
 		}
 
 		public Vector3 TransformDirection(Vector3 d) { return this.rotation * d; }
-		public Vector3 InverseTransformDirection(Vector3 d) { return Quaternion.Inverse(this.rotation) * d; }
 
 		#endregion
 
 		#region Moving
 
-		public void Translate(Vector3 translation) { this.Translate(translation, Space.Self); }
 		public void Translate(float x, float y, float z) { this.Translate(new Vector3(x, y, z), Space.Self); }
 
 		public void Translate(Vector3 translation, Space relativeTo)
 		{
 			this.position += relativeTo == Space.World ? translation : this.TransformDirection(translation);
 		}
-
-		public void Rotate(Vector3 eulers) { this.Rotate(eulers, Space.Self); }
-		public void Rotate(float x, float y, float z) { this.Rotate(new Vector3(x, y, z), Space.Self); }
 
 		public void Rotate(Vector3 eulers, Space relativeTo)
 		{
@@ -265,7 +252,6 @@ namespace UnityEngine
 		}
 
 		public void LookAt(Transform target) { this.LookAt(target.position, Vector3.up); }
-		public void LookAt(Vector3 worldPosition) { this.LookAt(worldPosition, Vector3.up); }
 
 		public void LookAt(Vector3 worldPosition, Vector3 worldUp)
 		{

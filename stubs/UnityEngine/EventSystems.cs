@@ -1,8 +1,6 @@
 // Stand-in for the Unity engine: UnityEngine.EventSystems, the event system that finds which UI
-// object a pointer is over, the pointer event data and handlers, and EventTrigger.
-using System;
+// object a pointer is over, and EventTrigger.
 using System.Collections.Generic;
-using UnityEngine.Events;
 using UnityEngine.UI;
 
 namespace UnityEngine.EventSystems
@@ -111,8 +109,8 @@ namespace UnityEngine.EventSystems
 
 		/// <summary>
 		/// The topmost graphic under a screen point, as the graphic raycaster of a screen space
-		/// overlay canvas finds it: active, enabled, a raycast target, under a canvas, not in a
-		/// group that lets rays through, and its rectangle holding the point.
+		/// overlay canvas finds it: active, enabled, a raycast target, under a canvas, and its
+		/// rectangle holding the point.
 		/// </summary>
 		internal static Graphic RaycastGraphic(Vector2 screenPoint)
 		{
@@ -124,12 +122,7 @@ namespace UnityEngine.EventSystems
 				{
 					continue;
 				}
-				bool lBlocked = false;
-				foreach (CanvasGroup lGroup in CanvasGroup.GroupsOf(lGraphic.transform))
-				{
-					lBlocked |= !lGroup.blocksRaycasts;
-				}
-				if (!lBlocked && (lHit == null || DrawnAfter(lGraphic.transform, lHit.transform)))
+				if (lHit == null || DrawnAfter(lGraphic.transform, lHit.transform))
 				{
 					lHit = lGraphic;
 				}
@@ -166,211 +159,10 @@ namespace UnityEngine.EventSystems
 	}
 
 	/// <summary>
-	/// The data that goes with an event.
+	/// Passes pointer events to callbacks that the scene lists; here the game only switches it
+	/// on and off.
 	/// </summary>
-	public class BaseEventData
+	public class EventTrigger : MonoBehaviour
 	{
-		private readonly EventSystem mEventSystem;
-
-		public BaseEventData(EventSystem eventSystem)
-		{
-			this.mEventSystem = eventSystem;
-		}
-
-		public EventSystem currentEventSystem
-		{
-			get { return this.mEventSystem; }
-		}
-
-		/// <summary>
-		/// Set by a handler to tell that it dealt with the event.
-		/// </summary>
-		public bool used { get; private set; }
-
-		public void Use()
-		{
-			this.used = true;
-		}
-	}
-
-	/// <summary>
-	/// The data of a pointer (mouse or touch) event.
-	/// </summary>
-	public class PointerEventData : BaseEventData
-	{
-		public enum InputButton
-		{
-			Left = 0,
-			Right = 1,
-			Middle = 2
-		}
-
-		public PointerEventData(EventSystem eventSystem) : base(eventSystem)
-		{
-			this.button = InputButton.Left;
-			this.clickCount = 1;
-		}
-
-		public int pointerId { get; set; }
-		public Vector2 position { get; set; }
-		public InputButton button { get; set; }
-		public int clickCount { get; set; }
-	}
-
-	public interface IEventSystemHandler
-	{
-	}
-
-	public interface IPointerDownHandler : IEventSystemHandler
-	{
-		void OnPointerDown(PointerEventData eventData);
-	}
-
-	public interface IPointerUpHandler : IEventSystemHandler
-	{
-		void OnPointerUp(PointerEventData eventData);
-	}
-
-	public interface IPointerClickHandler : IEventSystemHandler
-	{
-		void OnPointerClick(PointerEventData eventData);
-	}
-
-	/// <summary>
-	/// Sends an event to the handlers on an object, as the event system does: only enabled
-	/// components on an active object get it, and an exception in one is logged.
-	/// </summary>
-	public static class ExecuteEvents
-	{
-		public delegate void EventFunction<T1>(T1 handler, BaseEventData eventData);
-
-		public static EventFunction<IPointerDownHandler> pointerDownHandler
-		{
-			get { return (h, d) => h.OnPointerDown((PointerEventData)d); }
-		}
-
-		public static EventFunction<IPointerUpHandler> pointerUpHandler
-		{
-			get { return (h, d) => h.OnPointerUp((PointerEventData)d); }
-		}
-
-		public static EventFunction<IPointerClickHandler> pointerClickHandler
-		{
-			get { return (h, d) => h.OnPointerClick((PointerEventData)d); }
-		}
-
-		/// <summary>
-		/// Calls functor on each handler of type T on target; true when there was one.
-		/// </summary>
-		public static bool Execute<T>(GameObject target, BaseEventData eventData, EventFunction<T> functor) where T : IEventSystemHandler
-		{
-			if (target == null || !target.activeInHierarchy)
-			{
-				return false;
-			}
-			bool lHandled = false;
-			foreach (Component lComponent in target.mComponents.ToArray())
-			{
-				if (!(lComponent is T) || lComponent.mDestroyed)
-				{
-					continue;
-				}
-				Behaviour lBehaviour = lComponent as Behaviour;
-				if (lBehaviour != null && !lBehaviour.isActiveAndEnabled)
-				{
-					continue;
-				}
-				lHandled = true;
-				try
-				{
-					functor((T)(object)lComponent, eventData);
-				}
-				catch (Exception e)
-				{
-					Engine.Report(e);
-				}
-			}
-			return lHandled;
-		}
-	}
-
-	public enum EventTriggerType
-	{
-		PointerEnter = 0,
-		PointerExit = 1,
-		PointerDown = 2,
-		PointerUp = 3,
-		PointerClick = 4,
-		Drag = 5,
-		Drop = 6,
-		Scroll = 7,
-		UpdateSelected = 8,
-		Select = 9,
-		Deselect = 10,
-		Move = 11,
-		InitializePotentialDrag = 12,
-		BeginDrag = 13,
-		EndDrag = 14,
-		Submit = 15,
-		Cancel = 16
-	}
-
-	/// <summary>
-	/// Passes the pointer events it gets to the callbacks listed for them.
-	/// </summary>
-	public class EventTrigger : MonoBehaviour, IPointerDownHandler, IPointerUpHandler, IPointerClickHandler
-	{
-		[Serializable]
-		public class TriggerEvent : UnityEvent<BaseEventData>
-		{
-		}
-
-		[Serializable]
-		public class Entry
-		{
-			public EventTriggerType eventID = EventTriggerType.PointerClick;
-			public TriggerEvent callback = new TriggerEvent();
-		}
-
-		private List<Entry> mDelegates;
-
-		public List<Entry> triggers
-		{
-			get
-			{
-				if (this.mDelegates == null)
-				{
-					this.mDelegates = new List<Entry>();
-				}
-				return this.mDelegates;
-			}
-			set { this.mDelegates = value; }
-		}
-
-		private void Execute(EventTriggerType id, BaseEventData eventData)
-		{
-			foreach (Entry lEntry in this.triggers.ToArray())
-			{
-				if (lEntry.eventID == id && lEntry.callback != null)
-				{
-					lEntry.callback.Invoke(eventData);
-				}
-			}
-		}
-
-		public virtual void OnPointerDown(PointerEventData eventData)
-		{
-			this.Execute(EventTriggerType.PointerDown, eventData);
-		}
-
-		public virtual void OnPointerUp(PointerEventData eventData)
-		{
-			this.Execute(EventTriggerType.PointerUp, eventData);
-		}
-
-		public virtual void OnPointerClick(PointerEventData eventData)
-		{
-			this.Execute(EventTriggerType.PointerClick, eventData);
-		}
 	}
 }

@@ -1,5 +1,5 @@
 // Stand-in for the Unity engine: UnityEngine.Events, the delegates and events that UI components
-// call (Button.onClick, Slider.onValueChanged). Only runtime listeners: there is no scene to hold
+// call (Button.onClick). Only runtime listeners: there is no scene to hold
 // persistent ones.
 using System;
 using System.Collections.Generic;
@@ -7,8 +7,6 @@ using System.Collections.Generic;
 namespace UnityEngine.Events
 {
 	public delegate void UnityAction();
-
-	public delegate void UnityAction<T0>(T0 arg0);
 
 	/// <summary>
 	/// The list of listeners of an event. Invoke calls the listeners present when it starts, in the
@@ -26,17 +24,6 @@ namespace UnityEngine.Events
 			List<Delegate> lCalls = new List<Delegate>(this.mCalls);
 			lCalls.Add(call);
 			this.mCalls = lCalls;
-		}
-
-		protected void RemoveCall(Delegate call)
-		{
-			List<Delegate> lCalls = new List<Delegate>(this.mCalls);
-			int lIndex = lCalls.FindIndex(c => c.Equals(call));
-			if (lIndex >= 0)
-			{
-				lCalls.RemoveAt(lIndex);
-				this.mCalls = lCalls;
-			}
 		}
 
 		/// <summary>
@@ -73,11 +60,6 @@ namespace UnityEngine.Events
 			this.AddCall(call);
 		}
 
-		public void RemoveListener(UnityAction call)
-		{
-			this.RemoveCall(call);
-		}
-
 		/// <summary>
 		/// Calls every listener in order; an exception in one leaves the event at once, as in Unity.
 		/// </summary>
@@ -86,31 +68,6 @@ namespace UnityEngine.Events
 			foreach (Delegate lCall in this.Calls)
 			{
 				((UnityAction)lCall)();
-			}
-		}
-	}
-
-	/// <summary>
-	/// An event with one argument, as Unity's UnityEvent&lt;T0&gt;.
-	/// </summary>
-	[Serializable]
-	public abstract class UnityEvent<T0> : UnityEventBase
-	{
-		public void AddListener(UnityAction<T0> call)
-		{
-			this.AddCall(call);
-		}
-
-		public void RemoveListener(UnityAction<T0> call)
-		{
-			this.RemoveCall(call);
-		}
-
-		public void Invoke(T0 arg0)
-		{
-			foreach (Delegate lCall in this.Calls)
-			{
-				((UnityAction<T0>)lCall)(arg0);
 			}
 		}
 	}

@@ -38,8 +38,6 @@ namespace UnityEngine
 			set { this = Euler(value); }
 		}
 
-		public Quaternion normalized { get { return Normalize(this); } }
-
 		public static Quaternion Normalize(Quaternion q)
 		{
 			float lMagnitude = (float)Math.Sqrt(Dot(q, q));
@@ -223,15 +221,6 @@ namespace UnityEngine
 				return identity;
 			}
 			return new Quaternion(-rotation.x / lNorm, -rotation.y / lNorm, -rotation.z / lNorm, rotation.w / lNorm);
-		}
-
-		/// <summary>
-		/// Angle in degrees between two rotations.
-		/// </summary>
-		public static float Angle(Quaternion a, Quaternion b)
-		{
-			float lDot = Math.Min(Math.Abs(Dot(a, b)), 1f);
-			return lDot > 1f - kEpsilon ? 0f : (float)Math.Acos(lDot) * 2f * Mathf.Rad2Deg;
 		}
 
 		/// <summary>

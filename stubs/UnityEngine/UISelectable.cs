@@ -44,31 +44,12 @@ namespace UnityEngine.UI
 			get { return this.targetGraphic as Image; }
 			set { this.m_TargetGraphic = value; }
 		}
-
-		/// <summary>
-		/// Takes input when interactable and no canvas group above forbids it.
-		/// </summary>
-		public virtual bool IsInteractable()
-		{
-			if (!this.m_Interactable)
-			{
-				return false;
-			}
-			foreach (CanvasGroup lGroup in CanvasGroup.GroupsOf(this.transform))
-			{
-				if (!lGroup.interactable)
-				{
-					return false;
-				}
-			}
-			return true;
-		}
 	}
 
 	/// <summary>
 	/// A button: a click calls the onClick listeners.
 	/// </summary>
-	public class Button : Selectable, IPointerClickHandler
+	public class Button : Selectable
 	{
 		[Serializable]
 		public class ButtonClickedEvent : UnityEvent
@@ -83,91 +64,20 @@ namespace UnityEngine.UI
 			get { return this.m_OnClick; }
 			set { this.m_OnClick = value; }
 		}
-
-		/// <summary>
-		/// A left click from the event system: the listeners run when the button is active and
-		/// interactable.
-		/// </summary>
-		public virtual void OnPointerClick(PointerEventData eventData)
-		{
-			if (eventData.button != PointerEventData.InputButton.Left)
-			{
-				return;
-			}
-			if (!this.IsActive() || !this.IsInteractable())
-			{
-				return;
-			}
-			this.m_OnClick.Invoke();
-		}
 	}
 
 	/// <summary>
-	/// A slider: a value between minValue and maxValue; a change calls onValueChanged.
+	/// A slider: a value between 0 and 1 (the scene's sliders keep Unity's default limits).
 	/// </summary>
 	public class Slider : Selectable
 	{
-		[Serializable]
-		public class SliderEvent : UnityEvent<float>
-		{
-		}
-
-		[SerializeField]
-		private float m_MinValue = 0f;
-
-		[SerializeField]
-		private float m_MaxValue = 1f;
-
 		[SerializeField]
 		private float m_Value;
-
-		[SerializeField]
-		private SliderEvent m_OnValueChanged = new SliderEvent();
-
-		public float minValue
-		{
-			get { return this.m_MinValue; }
-			set
-			{
-				this.m_MinValue = value;
-				this.Set(this.m_Value);
-			}
-		}
-
-		public float maxValue
-		{
-			get { return this.m_MaxValue; }
-			set
-			{
-				this.m_MaxValue = value;
-				this.Set(this.m_Value);
-			}
-		}
 
 		public float value
 		{
 			get { return this.m_Value; }
-			set { this.Set(value); }
-		}
-
-		public SliderEvent onValueChanged
-		{
-			get { return this.m_OnValueChanged; }
-			set { this.m_OnValueChanged = value; }
-		}
-
-		/// <summary>
-		/// Keeps the value within the limits; a value that changes calls the listeners.
-		/// </summary>
-		private void Set(float input)
-		{
-			float lValue = Mathf.Clamp(input, this.m_MinValue, this.m_MaxValue);
-			if (this.m_Value == lValue)
-			{
-				return;
-			}
-			this.m_Value = lValue;
-			this.m_OnValueChanged.Invoke(lValue);
+			set { this.m_Value = Mathf.Clamp01(value); }
 		}
 	}
 }
