@@ -28,9 +28,10 @@ public static class GameHost
 
 	/// <summary>
 	/// The loading screen's percentage text (Loading.ValueText), read after every frame to print
-	/// the loading progress.
+	/// the loading progress beside the screen's label (in the player's language).
 	/// </summary>
 	private static Text mLoadingValue = null;
+	private static Text mLoadingLabel = null;
 	private static string mLoadingShown = null;
 
 	/// <summary>
@@ -149,7 +150,7 @@ public static class GameHost
 			mLoadingShown = mLoadingValue.text;
 			if (!string.IsNullOrEmpty(mLoadingShown))
 			{
-				Console.WriteLine("Loading " + mLoadingShown);
+				Console.WriteLine(mLoadingLabel.text + " " + mLoadingShown);
 			}
 		}
 		// Once the loading screen is gone, its text is let go.
@@ -305,6 +306,7 @@ public static class GameHost
 	{
 		GameObject lCanvas = StandIn.Placeholder("Canvas");
 		Text lValue = lCanvas.transform.Find("Panel/Value").GetComponent<Text>();
+		mLoadingLabel = lCanvas.transform.Find("Panel/Loading").GetComponent<Text>();
 
 		Loading lLoading = StandIn.Placeholder("Loading").AddComponent<Loading>();
 		lLoading.ValueText = lValue;

@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Reflection;
 using UnityEngine;
 using UnityEngine.UI;
@@ -37,6 +38,34 @@ public class OptionsCoinsTests
 		GameHost.RunFrames(1);
 		Assert.Equal(music, Interface.mPanelGameSettings.transform.Find("SliderMusic/Info").GetComponent<Text>().text);
 		Assert.Empty(StandIn.Exceptions);
+	}
+
+	/// <summary>
+	/// The stand-in reports the machine's UI culture as the device's language, as Unity does; the
+	/// invariant culture (LANG=C) is no language, and the game falls back to English.
+	/// </summary>
+	[Theory]
+	[InlineData("pl-PL", "Ładowanie...")]
+	[InlineData("", "Loading...")]
+	public void TheGameStartsInTheMachinesLanguage(string culture, string loading)
+	{
+		CultureInfo before = CultureInfo.CurrentUICulture;
+		CultureInfo.CurrentUICulture = new CultureInfo(culture);
+		try
+		{
+			Fresh.Run(StartOnMachine, loading);
+		}
+		finally
+		{
+			CultureInfo.CurrentUICulture = before;
+		}
+	}
+
+	private static void StartOnMachine(string loading)
+	{
+		GameHost.Start(GameStart.NewSaveFolder());
+		GameHost.RunFrames(1);
+		Assert.Equal(loading, GameObject.Find("/Canvas/Panel/Loading").GetComponent<Text>().text);
 	}
 
 	[Fact]

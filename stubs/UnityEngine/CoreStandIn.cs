@@ -2,6 +2,7 @@
 // tests), and Time, Application, Debug and the scene manager.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using UnityEngine.SceneManagement;
 
@@ -146,7 +147,7 @@ namespace UnityEngine
 		public static bool isEditor { get; set; }
 		public static bool isMobilePlatform { get; set; }
 		public static RuntimePlatform platform { get; set; } = RuntimePlatform.LinuxPlayer;
-		public static SystemLanguage systemLanguage { get; set; } = SystemLanguage.English;
+		public static SystemLanguage systemLanguage { get; set; } = MachineLanguage();
 		public static int targetFrameRate { get; set; } = -1;
 		public static string version { get; set; } = "1.0";
 
@@ -189,6 +190,22 @@ namespace UnityEngine
 			catch (Exception e) { Debug.LogWarning("CaptureScreenshot: " + e.Message); }
 		}
 
+		/// <summary>The language of the machine's UI culture (which follows LANG), as Unity reports the device's
+		/// language; Unknown for the invariant culture or a language that SystemLanguage does not name.</summary>
+		static SystemLanguage MachineLanguage()
+		{
+			CultureInfo culture = CultureInfo.CurrentUICulture;
+			while (!culture.Parent.Equals(CultureInfo.InvariantCulture) && !culture.Equals(CultureInfo.InvariantCulture))
+				culture = culture.Parent;
+			switch (culture.TwoLetterISOLanguageName)
+			{
+				case "sr": case "hr": case "bs": return SystemLanguage.SerboCroatian;
+				case "nb": case "nn": return SystemLanguage.Norwegian;
+			}
+			SystemLanguage language;
+			return Enum.TryParse(culture.EnglishName, out language) ? language : SystemLanguage.Unknown;
+		}
+
 		internal static void Clear()
 		{
 			OpenedURLs.Clear();
@@ -196,7 +213,7 @@ namespace UnityEngine
 			isEditor = false;
 			isMobilePlatform = false;
 			platform = RuntimePlatform.LinuxPlayer;
-			systemLanguage = SystemLanguage.English;
+			systemLanguage = MachineLanguage();
 			targetFrameRate = -1;
 			version = "1.0";
 		}
