@@ -318,8 +318,9 @@ public static class GameHost
 	/// The Main scene: one root per start component of the game and per object that the code
 	/// finds by name. Their children and the interface panels are supplied on demand when the code
 	/// finds them, except the children that a component walks without finding them by name
-	/// (Vulcanization's pivots and wheels, FanBeltGame's roller sets), which are made here. Level
-	/// comes first, so its Awake sets up the game's data before the others wake.
+	/// (Vulcanization's pivots and wheels, AirConditioning's bacteria, FanBeltGame's roller sets)
+	/// and those it finds by their bounds, which are made here. Level comes first, so its Awake
+	/// sets up the game's data before the others wake.
 	/// </summary>
 	private static void CreateMain()
 	{
@@ -381,13 +382,39 @@ public static class GameHost
 		// The repair view places each part by the records that RepairLoader reads in its Start.
 		StandIn.Placeholder("RepairLoader").AddComponent<RepairLoader>();
 		StandIn.Placeholder("ComputerGame").AddComponent<ComputerGame>();
-		StandIn.Placeholder("AirConditioning").AddComponent<AirConditioning>();
 
-		// FanBeltGame picks the roller set of the car ("Rolkia" and the car) out of its children.
+		// AirConditioning walks the bacteria under "dirts" by index: six (the target 4.8 in Clean is
+		// six at 0.8), each with blank art, a body that drifts without gravity and a box, spread
+		// over the area that UpdateMove keeps them in, in front of the camera pivot. The two
+		// sprays, which a tap picks, stand at the same depth.
+		GameObject lAir = StandIn.Placeholder("AirConditioning");
+		Transform lDirts = lAir.transform.Find("dirts");
+		lDirts.localPosition = new Vector3(0f, 0f, 5f);
+		for (int i = 0; i < 6; i++)
+		{
+			GameObject lDirt = AddBox(lDirts.Find("Dirt" + (i + 1)), new Vector3(-2.5f + (i % 3) * 1.5f, i < 3 ? -1f : 1f, 0f), 1f);
+			lDirt.AddComponent<Rigidbody>().useGravity = false;
+		}
+		lAir.transform.Find("SprayRed").localPosition = new Vector3(3f, -2f, 5f);
+		lAir.transform.Find("SprayBlue").localPosition = new Vector3(5f, -2f, 5f);
+		lAir.AddComponent<AirConditioning>();
+
+		// FanBeltGame picks the roller set of the car ("Rolkia" and the car) out of its children
+		// and walks, by index, the rollers ("Rolki") and the axles ("Os") of the set's inner object
+		// of the same name: three of each, a roller fitting the axle whose name ends in the same
+		// letter, the axles apart from the rollers' homes, in front of the camera pivot (the
+		// game's view is 0.5 high).
 		GameObject lFanBelt = StandIn.Placeholder("FanBeltGame");
 		for (int i = 0; i < (int)CarState.Count; i++)
 		{
-			lFanBelt.transform.Find("Rolkia" + (CarState)i);
+			string lSet = "Rolkia" + (CarState)i;
+			Transform lInner = lFanBelt.transform.Find(lSet + "/" + lSet);
+			lInner.localPosition = new Vector3(0f, 0f, 1f);
+			for (int r = 0; r < 3; r++)
+			{
+				AddBox(lInner.Find("Rolki/Rolka" + "ABC"[r]), new Vector3(-0.2f, 0.1f * (r - 1), 0f), 0.06f);
+				AddBox(lInner.Find("Os/Os" + "ABC"[r]), new Vector3(0.2f, -0.1f * (r - 1), 0f), 0.06f);
+			}
 		}
 		lFanBelt.AddComponent<FanBeltGame>();
 
@@ -399,6 +426,18 @@ public static class GameHost
 		lMusic.GetComponent<AudioSource>();
 		lMusic.AddComponent<MusicController>().audioClips = new List<AudioClip> { Resources.Load<AudioClip>("Music") };
 		StandIn.Placeholder("Pool");
+	}
+
+	/// <summary>
+	/// A scene object that the game finds by its bounds: blank art and a box of the given size.
+	/// </summary>
+	private static GameObject AddBox(Transform place, Vector3 position, float size)
+	{
+		place.localPosition = position;
+		place.localScale = Vector3.one * size;
+		place.gameObject.AddComponent<MeshRenderer>();
+		place.gameObject.AddComponent<BoxCollider>();
+		return place.gameObject;
 	}
 
 	private static void AddCoinItems(GameObject canvas, string path)

@@ -94,8 +94,8 @@ public class UnitRepair : MonoBehaviour {
     public void Set(Unit unit) {
         enabled = false;
 
-        // Wheel, computer and air-conditioning parts are handed to their own mini-games, and this
-        // component stays disabled.
+        // Wheel, computer, air-conditioning and roller parts are handed to their own mini-games,
+        // and this component stays disabled.
         if (unit.mData.mName.Contains("Kolo")) {
             Player.mVulcanization.Show(unit);
             return;
@@ -104,6 +104,9 @@ public class UnitRepair : MonoBehaviour {
             return;
         } else if (unit.mData.mName.Contains("Klimatyzacja")) {
             Player.mAirConditioning.Show(unit);
+            return;
+        } else if (unit.mData.mName.Contains("Rolki")) {
+            Player.mFanBelt.Show(unit);
             return;
         }
 

@@ -21,7 +21,8 @@ public class MiniGamesTests
 	{
 		GameStart.ToMainAfterTutorial();
 		CheckMiniGame("C1_K1_Kolo", TranslateState.TutorialVulcanizationTireOut, 2, () => TutorialVulcanization.mActive);
-		CheckMiniGame("C1_S_Rolki", TranslateState.TutorialRepairInfo, 1, () => TutorialRepair.mActive);
+		CheckMiniGame("C1_S_Alternator", TranslateState.TutorialRepairInfo, 1, () => TutorialRepair.mActive);
+		CheckMiniGame("C1_S_Rolki", TranslateState.TutorialFanBeltInfo, 2, () => TutorialFanBelt.mActive);
 		CheckMiniGame("C1_W_Komputer", TranslateState.TutorialComputerInfo, 2, () => TutorialComputer.mActive);
 		CheckMiniGame("C1_W_Klimatyzacja", TranslateState.TutorialAirConditioningInfo, 2, () => TutorialAirConditioning.mActive);
 		Assert.Empty(StandIn.Exceptions);
@@ -47,6 +48,104 @@ public class MiniGamesTests
 		Assert.False(Player.mMiniGame);
 		Assert.False(tutorial());
 		Assert.True(Player.mCar.gameObject.activeSelf);
+	}
+
+	/// <summary>
+	/// A roller dropped on another roller's axle goes back; each one on its own axle stays, and the
+	/// last one repairs the part. The tutorial shows the first time only.
+	/// </summary>
+	[Fact]
+	public void TheFanBeltGameFitsEachRollerOnItsOwnAxle()
+	{
+		Fresh.Run(FanBelt);
+	}
+
+	private static void FanBelt()
+	{
+		GameStart.ToMainAfterTutorial();
+		Unit unit = OpenRepair("C1_S_Rolki");
+		FanBeltGame game = Player.mFanBelt;
+		Assert.True(game.gameObject.activeSelf);
+		Assert.Equal(Localization.Get(TranslateState.TutorialFanBeltInfo), TutorialText());
+		Tap();
+		Assert.Equal(Localization.Get(TranslateState.TutorialFanBelt), TutorialText());
+
+		Transform set = game.transform.Find("RolkiaCar_1/RolkiaCar_1");
+		Transform[] rollers = { set.Find("Rolki/RolkaA"), set.Find("Rolki/RolkaB"), set.Find("Rolki/RolkaC") };
+		Transform[] axles = { set.Find("Os/OsA"), set.Find("Os/OsB"), set.Find("Os/OsC") };
+		Vector3 home = rollers[0].position;
+		DragRoller(game, rollers[0], axles[1]);
+		Assert.Equal(home, rollers[0].position);
+		Assert.Equal("0%", Progress());
+
+		DragRoller(game, rollers[0], axles[0]);
+		Assert.Equal(axles[0].position, rollers[0].position);
+		Assert.False(rollers[0].GetComponent<Collider>().enabled);
+		Assert.Equal("33%", Progress());
+		DragRoller(game, rollers[1], axles[1]);
+		DragRoller(game, rollers[2], axles[2]);
+		Assert.True(Player.mTutorialFanBelt);
+		Assert.Equal(home, rollers[0].position);
+		CheckWonOnce(unit, Achievement.mRollsRepaired, game, () => TutorialFanBelt.mActive);
+	}
+
+	/// <summary>
+	/// A spray wipes the bacteria of its own colour only; all six wiped repair the part. The
+	/// tutorial shows the first time only.
+	/// </summary>
+	[Fact]
+	public void TheAirConditioningGameWipesEachBacteriumWithTheSprayOfItsColour()
+	{
+		Fresh.Run(AirConditioningGame);
+	}
+
+	private static void AirConditioningGame()
+	{
+		GameStart.ToMainAfterTutorial();
+		// The bacteria take random colours and drift at random: a bacterium drifting over the one
+		// under the spray may take the spray's work, so the run is made the same each time.
+		UnityEngine.Random.InitState(1);
+		Unit unit = OpenRepair("C1_W_Klimatyzacja");
+		AirConditioning game = Player.mAirConditioning;
+		Assert.True(TutorialAirConditioning.mActive);
+		Tap();
+
+		Transform dirts = game.transform.Find("dirts");
+		Assert.Equal(6, dirts.childCount);
+		Transform first = dirts.GetChild(0);
+		Spray(game, first.name == "DirtRed" ? "SprayBlue" : "SprayRed", first, 30);
+		Assert.Equal(1f, first.GetComponent<Renderer>().material.color.a);
+		Assert.Equal("0%", Progress());
+		Assert.True(Player.mTutorialAirConditioning);
+
+		foreach (Transform dirt in dirts)
+		{
+			Spray(game, dirt.name == "DirtRed" ? "SprayRed" : "SprayBlue", dirt, 600);
+			if (dirt == first)
+			{
+				Assert.False(first.gameObject.activeSelf);
+				Assert.NotEqual("0%", Progress());
+			}
+		}
+		CheckWonOnce(unit, Achievement.mAirRepaired, game, () => TutorialAirConditioning.mActive);
+	}
+
+	/// <summary>
+	/// The game won closed itself with the part repaired and counted once in its statistic; opened
+	/// again for the same part, it shows no tutorial.
+	/// </summary>
+	private static void CheckWonOnce(Unit unit, Achievement statistic, MonoBehaviour game, Func<bool> tutorial)
+	{
+		Assert.False(Player.mMiniGame);
+		Assert.Equal(100, unit.mOrderUnit.mStatus);
+		Assert.Equal(UnitStatus.Green, unit.mOrderUnit.mStatusType);
+		Assert.Equal(1, statistic.mCount);
+
+		Player.mWorkshop.RemoveCar();
+		OpenRepair(unit.mData.mName);
+		Assert.True(game.gameObject.activeSelf);
+		Assert.False(tutorial());
+		Assert.Empty(StandIn.Exceptions);
 	}
 
 	[Fact]
@@ -261,6 +360,67 @@ public class MiniGamesTests
 		Interface.mPanelDetached.OnRepair();
 		GameHost.RunFrames(2);
 		return item.mUnit;
+	}
+
+	private static string Progress()
+	{
+		return Interface.mPanelLeftRepair.transform.Find("Repair/Progress").GetComponent<Text>().text;
+	}
+
+	/// <summary>
+	/// Picks a roller as the raycast branch of FanBeltGame.Update would (the stand-in's raycast
+	/// finds nothing), drags it with one finger onto the axle (it is held 0.05 above the finger) and
+	/// lets go.
+	/// </summary>
+	private static void DragRoller(FanBeltGame game, Transform roller, Transform axle)
+	{
+		Finger(TouchPhase.Began, roller.position);
+		roller.GetComponent<Renderer>().material.color = Color.yellow;
+		Pick(game, ("mSelectedRoll", roller), ("mBackPosition", roller.position));
+		Vector3 to = axle.position - new Vector3(0f, 0.05f, 0f);
+		Finger(TouchPhase.Moved, to);
+		Finger(TouchPhase.Ended, to);
+		Input.SetTouches();
+	}
+
+	/// <summary>
+	/// Picks a spray as the raycast branch of AirConditioning.Update would and holds its tip (at
+	/// the spray, which is held 1.2 above the finger) over the bacterium as it drifts, until it is
+	/// wiped or the frames run out, then lets go.
+	/// </summary>
+	private static void Spray(AirConditioning game, string name, Transform dirt, int frames)
+	{
+		Transform spray = game.transform.Find(name);
+		Finger(TouchPhase.Began, spray.position);
+		ParticleSystem smoke = spray.Find("Smoke").GetComponent<ParticleSystem>();
+		smoke.Stop();
+		Pick(game, ("mSpraySelected", spray), ("mParticle", smoke), ("mBackPosition", spray.position), ("mTip", spray.Find("Rurka").GetComponent<MeshRenderer>()));
+		Vector3 to = dirt.position;
+		for (int i = 0; i < frames && dirt.gameObject.activeSelf; i++)
+		{
+			to = dirt.position - new Vector3(0f, 1.2f, 0f);
+			Finger(TouchPhase.Moved, to);
+		}
+		Finger(TouchPhase.Ended, to);
+		Input.SetTouches();
+	}
+
+	private static void Pick(object game, params (string, object)[] fields)
+	{
+		foreach ((string name, object value) in fields)
+		{
+			game.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(game, value);
+		}
+	}
+
+	/// <summary>
+	/// One finger at the screen point of a world position for one frame; it moves in every Moved frame.
+	/// </summary>
+	private static void Finger(TouchPhase phase, Vector3 world)
+	{
+		Vector2 position = Camera.main.WorldToScreenPoint(world);
+		Input.SetTouches(new Touch { fingerId = 0, position = position, deltaPosition = phase == TouchPhase.Moved ? Vector2.one : Vector2.zero, phase = phase });
+		GameHost.RunFrames(1);
 	}
 
 	private static string TutorialText()
