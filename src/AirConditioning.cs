@@ -114,13 +114,14 @@ public class AirConditioning : MonoBehaviour {
 			RaycastHit hit;
 			Ray ray = Camera.main.ScreenPointToRay  (GameInput.GetPosition ());
 			if (Physics.Raycast (ray, out hit)) {
-				if (hit.collider) {
+				// Only a spray is picked up; a press on a bacterium selects nothing.
+				if (hit.collider.name == "SprayRed" || hit.collider.name == "SprayBlue") {
 					mSpraySelected = hit.collider.transform;
+					mParticle = mSpraySelected.Find ("Smoke").GetComponent<ParticleSystem> ();
+					mParticle.Stop ();
+					mBackPosition = mSpraySelected.position;
+					mTip = mSpraySelected.Find ("Rurka").GetComponent<MeshRenderer> ();
 				}
-				mParticle = mSpraySelected.Find ("Smoke").GetComponent<ParticleSystem> ();
-				mParticle.Stop ();
-				mBackPosition = mSpraySelected.position;
-				mTip = mSpraySelected.Find ("Rurka").GetComponent<MeshRenderer> ();
 			}
 		} else if (GameInput.IsDown ()) {
 			if (GameInput.IsDeltaPosition ()) {

@@ -41,7 +41,7 @@ public class BusDoor : MonoBehaviour
         mOriginPosition = mPart2.localPosition;
         // Offset is the dot product of the origin position and the axis, then scaled, e.g. x of
         // 0.5 with axis (1,0,0) and multiplier 2 gives 1.
-        offset = mOriginPosition.x * mOffsetAxis.x + mOriginPosition.y * mOffsetAxis.y + mOriginPosition.y * mOffsetAxis.y;
+        offset = mOriginPosition.x * mOffsetAxis.x + mOriginPosition.y * mOffsetAxis.y + mOriginPosition.z * mOffsetAxis.z;
         offset *= mOffsetMultiplier;
         // The grandparent's x and z scale is applied, so the door needs at least two parent
         // levels.
@@ -75,7 +75,7 @@ public class BusDoor : MonoBehaviour
             mMoving = false;
             return;
         }
-        Vector3 startPos = mPart2.position + new Vector3(mPositionOffset.x, mPositionOffset.y, mPositionOffset.z);
+        Vector3 startPos = mPart2.parent.TransformPoint(mOriginPosition) + new Vector3(mPositionOffset.x, mPositionOffset.y, mPositionOffset.z);
 
         mAngle += Time.deltaTime * mSpeed;
         // The angle is clamped so the equality check at the top can end the motion.
@@ -104,7 +104,7 @@ public class BusDoor : MonoBehaviour
             return;
         }
 
-        Vector3 startPos = mPart2.position - new Vector3(mPositionOffset.x, mPositionOffset.y, mPositionOffset.z);
+        Vector3 startPos = mPart2.parent.TransformPoint(mOriginPosition);
 
         mAngle -= Time.deltaTime * mSpeed;
 

@@ -179,10 +179,10 @@ public class Car : MonoBehaviour
 							break;
 					}
 				}
-				else if (mSelectedUnit != null)
-				{
-					DeselectUnit();
-				}
+			}
+			else if (mSelectedUnit != null)
+			{
+				DeselectUnit();
 			}
 		}
 	}

@@ -19,9 +19,10 @@ public class CarBuilder : MonoBehaviour
 		CarData.Init ();
 		// Any earlier build with the same name is destroyed first, but never this builder object
 		// itself.
-		GameObject prev = GameObject.Find (this.name);
-		if (prev != this.gameObject) {
-			GameObject.DestroyImmediate (prev);
+		foreach (GameObject prev in GameObject.FindGameObjectsWithTag ("Car")) {
+			if (prev.name == this.name && prev != this.gameObject) {
+				GameObject.DestroyImmediate (prev);
+			}
 		}
 		mCar = new GameObject (this.name);
 		mBody = new GameObject ("Body");

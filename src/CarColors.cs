@@ -15,11 +15,11 @@ public class CarColors
     public static List<Color> mColors = new List<Color>();
 
     /// <summary>
-    /// Appends all 14 colours, from index 0 to 13. Calling Set while the pool is not empty would
-    /// create duplicates, so only Get calls it, and only when the pool is empty.
+    /// Fills the pool with all 14 colours, from index 0 to 13, dropping what was left in it.
     /// </summary>
     public static void Set()
     {
+        mColors.Clear();
         //0
         mColors.Add(new Color(33f / 255f, 33f / 255f, 33f / 255f));
         mColors.Add(new Color(210f / 255f, 210f / 255f, 210f / 255f));

@@ -75,31 +75,29 @@ public class Car_3 : CarData
        this.mUnits.Add(new UnitData("C3_K4_TarczaTylna", "X", "C3_K4_KoloZewnetrzne|C3_K4_KoloWewnetrzne|C3_K4_Szczeki|C3_K4_KlocekA|C3_K4_KlocekB|C3_K4_TarczaPrzednia", "P", 10, 150, WrenchState.Socket_17, "C3K410", TranslateState.PartK11, "C_K_TarczaTylna"));
        this.mUnits.Add(new UnitData("C3_K4_Wachacz", "Y", string.Empty, "P", 10, 150, WrenchState.Socket_17, "C3K411", TranslateState.PartK12, "C_K_Wachacz"));
 
-       // K5 and K6 reuse the same codes as K3 and K4 (C3K31..C3K411). Only the part names differ,
-       // so code alone does not tell these corners apart.
-       this.mUnits.Add(new UnitData("C3_K5_Amortyzator", "-Y", string.Empty, "P", 10, 150, WrenchState.Socket_17, "C3K31", TranslateState.PartK7, "C_K_Amortyzator"));
-       this.mUnits.Add(new UnitData("C3_K5_GlowicaOsi", "X", "C3_K5_KoloZewnetrzne|C3_K5_KoloWewnetrzne|C3_K5_Szczeki|C3_K5_KlocekA|C3_K5_KlocekB|C3_K5_TarczaPrzednia|C3_K5_TarczaTylna", "P", 10, 150, WrenchState.Socket_17, "C3K32", TranslateState.PartK8, "C_K_GlowicaOsi"));
-       this.mUnits.Add(new UnitData("C3_K5_KlocekA", "X", "C3_K5_KoloZewnetrzne|C3_K5_KoloWewnetrzne|C3_K5_Szczeki", "P", 10, 150, WrenchState.Socket_17, "C3K33", TranslateState.PartK3, "C_K_Klocek"));
-       this.mUnits.Add(new UnitData("C3_K5_KlocekB", "-X", "C3_K5_KoloZewnetrzne|C3_K5_KoloWewnetrzne|C3_K5_Szczeki", "P", 10, 150, WrenchState.Socket_17, "C3K34", TranslateState.PartK4, "C_K_Klocek"));
-       this.mUnits.Add(new UnitData("C3_K5_KoloWewnetrzne", "X", "C3_K5_KoloZewnetrzne", "P", 11, 150, WrenchState.Socket_17, "C3K35", TranslateState.PartK13, "C_K_Kolo"));
-       this.mUnits.Add(new UnitData("C3_K5_KoloZewnetrzne", "X", string.Empty, "P", 10, 150, WrenchState.Socket_17, "C3K36", TranslateState.PartK14, "C_K_Kolo"));
-       this.mUnits.Add(new UnitData("C3_K5_Mocowanie", "X", "C3_K5_Amortyzator|C3_K5_Wachacz|C3_K5_KoloZewnetrzne|C3_K5_KoloWewnetrzne|C3_K5_Szczeki|C3_K5_KlocekA|C3_K5_KlocekB|C3_K5_TarczaPrzednia|C3_K5_TarczaTylna|C3_K5_GlowicaOsi", "P", 10, 150, WrenchState.Socket_17, "C3K37", TranslateState.PartK9, "C_K_Mocowanie"));
-       this.mUnits.Add(new UnitData("C3_K5_Szczeki", "-Z", "C3_K5_KoloZewnetrzne|C3_K5_KoloWewnetrzne", "P", 10, 150, WrenchState.Socket_17, "C3K38", TranslateState.PartK6, "C_K_Szczeki"));
-       this.mUnits.Add(new UnitData("C3_K5_TarczaPrzednia", "X", "C3_K5_KoloZewnetrzne|C3_K5_KoloWewnetrzne|C3_K5_Szczeki|C3_K5_KlocekA|C3_K5_KlocekB", "P", 10, 150, WrenchState.Socket_17, "C3K39", TranslateState.PartK10, "C_K_TarczaPrzednia"));
-       this.mUnits.Add(new UnitData("C3_K5_TarczaTylna", "X", "C3_K5_KoloZewnetrzne|C3_K5_KoloWewnetrzne|C3_K5_Szczeki|C3_K5_KlocekA|C3_K5_KlocekB|C3_K5_TarczaPrzednia", "P", 10, 150, WrenchState.Socket_17, "C3K310", TranslateState.PartK11, "C_K_TarczaTylna"));
-       this.mUnits.Add(new UnitData("C3_K5_Wachacz", "Y", string.Empty, "P", 10, 150, WrenchState.Socket_17, "C3K311", TranslateState.PartK12, "C_K_Wachacz"));
+       this.mUnits.Add(new UnitData("C3_K5_Amortyzator", "-Y", string.Empty, "P", 10, 150, WrenchState.Socket_17, "C3K51", TranslateState.PartK7, "C_K_Amortyzator"));
+       this.mUnits.Add(new UnitData("C3_K5_GlowicaOsi", "X", "C3_K5_KoloZewnetrzne|C3_K5_KoloWewnetrzne|C3_K5_Szczeki|C3_K5_KlocekA|C3_K5_KlocekB|C3_K5_TarczaPrzednia|C3_K5_TarczaTylna", "P", 10, 150, WrenchState.Socket_17, "C3K52", TranslateState.PartK8, "C_K_GlowicaOsi"));
+       this.mUnits.Add(new UnitData("C3_K5_KlocekA", "X", "C3_K5_KoloZewnetrzne|C3_K5_KoloWewnetrzne|C3_K5_Szczeki", "P", 10, 150, WrenchState.Socket_17, "C3K53", TranslateState.PartK3, "C_K_Klocek"));
+       this.mUnits.Add(new UnitData("C3_K5_KlocekB", "-X", "C3_K5_KoloZewnetrzne|C3_K5_KoloWewnetrzne|C3_K5_Szczeki", "P", 10, 150, WrenchState.Socket_17, "C3K54", TranslateState.PartK4, "C_K_Klocek"));
+       this.mUnits.Add(new UnitData("C3_K5_KoloWewnetrzne", "X", "C3_K5_KoloZewnetrzne", "P", 11, 150, WrenchState.Socket_17, "C3K55", TranslateState.PartK13, "C_K_Kolo"));
+       this.mUnits.Add(new UnitData("C3_K5_KoloZewnetrzne", "X", string.Empty, "P", 10, 150, WrenchState.Socket_17, "C3K56", TranslateState.PartK14, "C_K_Kolo"));
+       this.mUnits.Add(new UnitData("C3_K5_Mocowanie", "X", "C3_K5_Amortyzator|C3_K5_Wachacz|C3_K5_KoloZewnetrzne|C3_K5_KoloWewnetrzne|C3_K5_Szczeki|C3_K5_KlocekA|C3_K5_KlocekB|C3_K5_TarczaPrzednia|C3_K5_TarczaTylna|C3_K5_GlowicaOsi", "P", 10, 150, WrenchState.Socket_17, "C3K57", TranslateState.PartK9, "C_K_Mocowanie"));
+       this.mUnits.Add(new UnitData("C3_K5_Szczeki", "-Z", "C3_K5_KoloZewnetrzne|C3_K5_KoloWewnetrzne", "P", 10, 150, WrenchState.Socket_17, "C3K58", TranslateState.PartK6, "C_K_Szczeki"));
+       this.mUnits.Add(new UnitData("C3_K5_TarczaPrzednia", "X", "C3_K5_KoloZewnetrzne|C3_K5_KoloWewnetrzne|C3_K5_Szczeki|C3_K5_KlocekA|C3_K5_KlocekB", "P", 10, 150, WrenchState.Socket_17, "C3K59", TranslateState.PartK10, "C_K_TarczaPrzednia"));
+       this.mUnits.Add(new UnitData("C3_K5_TarczaTylna", "X", "C3_K5_KoloZewnetrzne|C3_K5_KoloWewnetrzne|C3_K5_Szczeki|C3_K5_KlocekA|C3_K5_KlocekB|C3_K5_TarczaPrzednia", "P", 10, 150, WrenchState.Socket_17, "C3K510", TranslateState.PartK11, "C_K_TarczaTylna"));
+       this.mUnits.Add(new UnitData("C3_K5_Wachacz", "Y", string.Empty, "P", 10, 150, WrenchState.Socket_17, "C3K511", TranslateState.PartK12, "C_K_Wachacz"));
 
-       this.mUnits.Add(new UnitData("C3_K6_Amortyzator", "-Y", string.Empty, "P", 10, 150, WrenchState.Socket_17, "C3K41", TranslateState.PartK7, "C_K_Amortyzator"));
-       this.mUnits.Add(new UnitData("C3_K6_GlowicaOsi", "X", "C3_K6_KoloZewnetrzne|C3_K6_KoloWewnetrzne|C3_K6_Szczeki|C3_K6_KlocekA|C3_K6_KlocekB|C3_K6_TarczaPrzednia|C3_K6_TarczaTylna", "P", 10, 150, WrenchState.Socket_17, "C3K42", TranslateState.PartK8, "C_K_GlowicaOsi"));
-       this.mUnits.Add(new UnitData("C3_K6_KlocekA", "-X", "C3_K6_KoloZewnetrzne|C3_K6_KoloWewnetrzne|C3_K6_Szczeki", "P", 10, 150, WrenchState.Socket_17, "C3K43", TranslateState.PartK3, "C_K_Klocek"));
-       this.mUnits.Add(new UnitData("C3_K6_KlocekB", "X", "C3_K6_KoloZewnetrzne|C3_K6_KoloWewnetrzne|C3_K6_Szczeki", "P", 10, 150, WrenchState.Socket_17, "C3K44", TranslateState.PartK4, "C_K_Klocek"));
-       this.mUnits.Add(new UnitData("C3_K6_KoloWewnetrzne", "-X", "C3_K6_KoloZewnetrzne", "P", 11, 150, WrenchState.Socket_17, "C3K45", TranslateState.PartK13, "C_K_Kolo"));
-       this.mUnits.Add(new UnitData("C3_K6_KoloZewnetrzne", "-X", string.Empty, "P", 10, 150, WrenchState.Socket_17, "C3K46", TranslateState.PartK14, "C_K_Kolo"));
-       this.mUnits.Add(new UnitData("C3_K6_Mocowanie", "-X", "C3_K6_Amortyzator|C3_K6_Wachacz|C3_K6_KoloZewnetrzne|C3_K6_KoloWewnetrzne|C3_K6_Szczeki|C3_K6_KlocekA|C3_K6_KlocekB|C3_K6_TarczaPrzednia|C3_K6_TarczaTylna|C3_K6_GlowicaOsi", "P", 10, 150, WrenchState.Socket_17, "C3K47", TranslateState.PartK9, "C_K_Mocowanie"));
-       this.mUnits.Add(new UnitData("C3_K6_Szczeki", "-Z", "C3_K6_KoloZewnetrzne|C3_K6_KoloWewnetrzne", "P", 10, 150, WrenchState.Socket_17, "C3K48", TranslateState.PartK6, "C_K_Szczeki"));
-       this.mUnits.Add(new UnitData("C3_K6_TarczaPrzednia", "X", "C3_K6_KoloZewnetrzne|C3_K6_KoloWewnetrzne|C3_K6_Szczeki|C3_K6_KlocekA|C3_K6_KlocekB", "P", 10, 150, WrenchState.Socket_17, "C3K49", TranslateState.PartK10, "C_K_TarczaPrzednia"));
-       this.mUnits.Add(new UnitData("C3_K6_TarczaTylna", "X", "C3_K6_KoloZewnetrzne|C3_K6_KoloWewnetrzne|C3_K6_Szczeki|C3_K6_KlocekA|C3_K6_KlocekB|C3_K6_TarczaPrzednia", "P", 10, 150, WrenchState.Socket_17, "C3K410", TranslateState.PartK11, "C_K_TarczaTylna"));
-       this.mUnits.Add(new UnitData("C3_K6_Wachacz", "Y", string.Empty, "P", 10, 150, WrenchState.Socket_17, "C3K411", TranslateState.PartK12, "C_K_Wachacz"));
+       this.mUnits.Add(new UnitData("C3_K6_Amortyzator", "-Y", string.Empty, "P", 10, 150, WrenchState.Socket_17, "C3K61", TranslateState.PartK7, "C_K_Amortyzator"));
+       this.mUnits.Add(new UnitData("C3_K6_GlowicaOsi", "X", "C3_K6_KoloZewnetrzne|C3_K6_KoloWewnetrzne|C3_K6_Szczeki|C3_K6_KlocekA|C3_K6_KlocekB|C3_K6_TarczaPrzednia|C3_K6_TarczaTylna", "P", 10, 150, WrenchState.Socket_17, "C3K62", TranslateState.PartK8, "C_K_GlowicaOsi"));
+       this.mUnits.Add(new UnitData("C3_K6_KlocekA", "-X", "C3_K6_KoloZewnetrzne|C3_K6_KoloWewnetrzne|C3_K6_Szczeki", "P", 10, 150, WrenchState.Socket_17, "C3K63", TranslateState.PartK3, "C_K_Klocek"));
+       this.mUnits.Add(new UnitData("C3_K6_KlocekB", "X", "C3_K6_KoloZewnetrzne|C3_K6_KoloWewnetrzne|C3_K6_Szczeki", "P", 10, 150, WrenchState.Socket_17, "C3K64", TranslateState.PartK4, "C_K_Klocek"));
+       this.mUnits.Add(new UnitData("C3_K6_KoloWewnetrzne", "-X", "C3_K6_KoloZewnetrzne", "P", 11, 150, WrenchState.Socket_17, "C3K65", TranslateState.PartK13, "C_K_Kolo"));
+       this.mUnits.Add(new UnitData("C3_K6_KoloZewnetrzne", "-X", string.Empty, "P", 10, 150, WrenchState.Socket_17, "C3K66", TranslateState.PartK14, "C_K_Kolo"));
+       this.mUnits.Add(new UnitData("C3_K6_Mocowanie", "-X", "C3_K6_Amortyzator|C3_K6_Wachacz|C3_K6_KoloZewnetrzne|C3_K6_KoloWewnetrzne|C3_K6_Szczeki|C3_K6_KlocekA|C3_K6_KlocekB|C3_K6_TarczaPrzednia|C3_K6_TarczaTylna|C3_K6_GlowicaOsi", "P", 10, 150, WrenchState.Socket_17, "C3K67", TranslateState.PartK9, "C_K_Mocowanie"));
+       this.mUnits.Add(new UnitData("C3_K6_Szczeki", "-Z", "C3_K6_KoloZewnetrzne|C3_K6_KoloWewnetrzne", "P", 10, 150, WrenchState.Socket_17, "C3K68", TranslateState.PartK6, "C_K_Szczeki"));
+       this.mUnits.Add(new UnitData("C3_K6_TarczaPrzednia", "X", "C3_K6_KoloZewnetrzne|C3_K6_KoloWewnetrzne|C3_K6_Szczeki|C3_K6_KlocekA|C3_K6_KlocekB", "P", 10, 150, WrenchState.Socket_17, "C3K69", TranslateState.PartK10, "C_K_TarczaPrzednia"));
+       this.mUnits.Add(new UnitData("C3_K6_TarczaTylna", "X", "C3_K6_KoloZewnetrzne|C3_K6_KoloWewnetrzne|C3_K6_Szczeki|C3_K6_KlocekA|C3_K6_KlocekB|C3_K6_TarczaPrzednia", "P", 10, 150, WrenchState.Socket_17, "C3K610", TranslateState.PartK11, "C_K_TarczaTylna"));
+       this.mUnits.Add(new UnitData("C3_K6_Wachacz", "Y", string.Empty, "P", 10, 150, WrenchState.Socket_17, "C3K611", TranslateState.PartK12, "C_K_Wachacz"));
        
 
         // left glass

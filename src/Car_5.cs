@@ -101,7 +101,7 @@ public class Car_5 : CarData
                 mUnits.Add(new UnitData("C5_O_SzybaPrawa8", "-X", string.Empty, "c", 26, 150, "C5O18", TranslateState.PartO24, "C_O_SzybaBocznaDluga"));
                 mUnits.Add(new UnitData("C5_O_SzybaLewa11", "X", string.Empty, "c", 27, 150, "C5O22", TranslateState.PartO27, "C_O_SzybaBocznaKrotka"));
                 mUnits.Add(new UnitData("C5_O_SzybaLewa12", "X", string.Empty, "c", 27, 150, "C5O23", TranslateState.PartO28, "C_O_SzybaBocznaDluga"));
-                mUnits.Add(new UnitData("C5_O_SzybaLewa13", "X", string.Empty, "c", 27, 150, "C5O23", TranslateState.PartO29, "C_O_SzybaBocznaDluga"));
+                mUnits.Add(new UnitData("C5_O_SzybaLewa13", "X", string.Empty, "c", 27, 150, "C5O24", TranslateState.PartO29, "C_O_SzybaBocznaDluga"));
                 // The front and rear windscreens remove along opposite Z directions and have the
                 // highest glass level, 29.
                 mUnits.Add(new UnitData("C5_O_SzybaPrzednia", "Z", string.Empty, "c", 29, 150, "C5O20", TranslateState.PartO2, "C_O_SzybaPrzednia"));
@@ -163,8 +163,8 @@ public class Car_5 : CarData
                 mUnits.Add(new UnitData("C5_S_PrzewodyPaliwowe", "-X", "C5_S_KolektorWylotowy", "A", 26, 350, WrenchState.Normal_8, "C5S25", TranslateState.PartS64, "C5_S_PrzewodyPaliwowe"));
                 mUnits.Add(new UnitData("C5_S_Turbosprezarka", "X", string.Empty, "A", 28, 350, WrenchState.Normal_8, "C5S26", TranslateState.PartS58, "C5_S_Turbosprezarka"));
                 mUnits.Add(new UnitData("C5_S_ZbiornikPlynuSpryskiwaczy", "-X", string.Empty, "A", 25, 350, WrenchState.Normal_8, "C5S27", TranslateState.PartS59, "C5_S_ZbiornikPlynuSpryskiwaczy"));
-                mUnits.Add(new UnitData("C5_S_PompaKlimatyzacji", "Z", "C5_S_Paski", "A", 26, 350, WrenchState.Normal_8, "C5S28", TranslateState.PartS34, "C5_S_PompaKlimatyzacji"));
-                mUnits.Add(new UnitData("C5_S_PompaWspomagania", "X", string.Empty, "A", 25, 350, WrenchState.Normal_8, "C5S29", TranslateState.PartS63, "C5_S_PompaWspomagania"));
+                mUnits.Add(new UnitData("C5_S_PompaKlimatyzacji", "Z", "C5_S_Paski", "A", 26, 350, WrenchState.Normal_8, "C5S28", TranslateState.PartS63, "C5_S_PompaKlimatyzacji"));
+                mUnits.Add(new UnitData("C5_S_PompaWspomagania", "X", string.Empty, "A", 25, 350, WrenchState.Normal_8, "C5S29", TranslateState.PartS53, "C5_S_PompaWspomagania"));
                 mUnits.Add(new UnitData("C5_S_Przeplywomierz2", "-Z", "C5_S_FiltrPowietrza", "A", 25, 350, WrenchState.Normal_8, "C5S30", TranslateState.PartS62, "C5_S_Przeplywomierz2"));
                 mUnits.Add(new UnitData("C5_S_RuraFiltruPowietrza2", "X", "C5_S_FiltrPowietrza|C5_S_Przeplywomierz2", "A", 27, 350, WrenchState.Normal_8, "C5S31", TranslateState.PartS55, "C5_S_RuraFiltruPowietrza2"));
                 mUnits.Add(new UnitData("C5_S_SerwoHamulcowe", "X", string.Empty, "A", 26, 350, WrenchState.Normal_8, "C5S32", TranslateState.PartS56, "C5_S_SerwoHamulcowe"));

@@ -106,7 +106,7 @@ public class Car_6 : CarData
         mUnits.Add(new UnitData("C6_O_SzybaPrawa8", "-X", "", "c", 31, 150, "C6O18", TranslateState.PartO24, "C_O_SzybaBocznaDluga"));
         mUnits.Add(new UnitData("C6_O_SzybaLewa11", "X", "", "c", 32, 150, "C6O22", TranslateState.PartO27, "C_O_SzybaBocznaKrotka"));
         mUnits.Add(new UnitData("C6_O_SzybaLewa12", "X", "", "c", 33, 150, "C6O23", TranslateState.PartO28, "C_O_SzybaBocznaDluga"));
-        mUnits.Add(new UnitData("C6_O_SzybaLewa13", "X", "", "c", 33, 150, "C6O23", TranslateState.PartO29, "C_O_SzybaBocznaDluga"));
+        mUnits.Add(new UnitData("C6_O_SzybaLewa13", "X", "", "c", 33, 150, "C6O24", TranslateState.PartO29, "C_O_SzybaBocznaDluga"));
         // The front glass comes out along +Z and the rear glass along -Z.
         mUnits.Add(new UnitData("C6_O_SzybaPrzednia", "Z", "", "c", 34, 150, "C6O20", TranslateState.PartO2, "C_O_SzybaPrzednia"));
         mUnits.Add(new UnitData("C6_O_SzybaTylna", "-Z", "", "c", 34, 150, "C6O21", TranslateState.PartO1, "C_O_SzybaTylna"));

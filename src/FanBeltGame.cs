@@ -134,15 +134,15 @@ public class FanBeltGame : MonoBehaviour
 
             if (Physics.Raycast(ray, out hit))
             {
-                // Any collider the ray hits is taken as the selection, axles included.
-                if (hit.collider)
+                // Only a roller still to place is picked up; a press on an axle selects nothing.
+                if (mRolls.Contains(hit.collider.transform))
                 {
                     mSelectedRoll = hit.collider.transform;      
+                
+                    mSelectedRoll.GetComponent<Renderer>().material.color = Color.yellow;
+                
+                    mBackPosition = mSelectedRoll.position;
                 }
-                
-                mSelectedRoll.GetComponent<Renderer>().material.color = Color.yellow;
-                
-                mBackPosition = mSelectedRoll.position;
             }
         }
         else if (GameInput.IsDown())

@@ -427,6 +427,7 @@ public class Order
             }
         }
 
+        mDamaged++;
         SetServiceRed(new OrderUnit(mRandUnits[3]), wheel);
         mServices.Add(wheel);
     }

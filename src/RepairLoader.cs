@@ -1,3 +1,4 @@
+using System.Globalization;
 using UnityEngine;
 
 /// <summary>
@@ -27,9 +28,8 @@ public class RepairLoader : MonoBehaviour
 			if (mUnits[i].Contains(unit))
 			{
 				string[] values = mUnits[i].Split (new char[]{':'})[1].Split (new char[]{','});
-				// float.Parse follows the current culture, so the decimal separator in the file
-				// has to agree with it.
-				return new Vector3(float.Parse(values[0]), float.Parse(values[1]), float.Parse(values[2]));
+				// The file writes its numbers with a point, whatever the device's culture.
+				return new Vector3(float.Parse(values[0], CultureInfo.InvariantCulture), float.Parse(values[1], CultureInfo.InvariantCulture), float.Parse(values[2], CultureInfo.InvariantCulture));
 			}
 		}
 		
@@ -44,7 +44,7 @@ public class RepairLoader : MonoBehaviour
 			if (mUnits[i].Contains(unit))
 			{
 				string[] values = mUnits[i].Split (new char[]{':'})[2].Split (new char[]{','});
-				return new Vector3(float.Parse(values[0]), float.Parse(values[1]), float.Parse(values[2]));
+				return new Vector3(float.Parse(values[0], CultureInfo.InvariantCulture), float.Parse(values[1], CultureInfo.InvariantCulture), float.Parse(values[2], CultureInfo.InvariantCulture));
 			}
 		}
 		
@@ -59,7 +59,7 @@ public class RepairLoader : MonoBehaviour
 			if (mUnits[i].Contains(unit))
 			{
 				string[] values = mUnits[i].Split (new char[]{':'})[3].Split (new char[]{','});
-				return new Vector3(float.Parse(values[0]), float.Parse(values[1]), float.Parse(values[2]));
+				return new Vector3(float.Parse(values[0], CultureInfo.InvariantCulture), float.Parse(values[1], CultureInfo.InvariantCulture), float.Parse(values[2], CultureInfo.InvariantCulture));
 			}
 		}
 		

@@ -371,8 +371,7 @@ public class Unit : MonoBehaviour
 
 	/// <summary>
 	/// Any attached child blocks detaching and gets marked as needing detach, recursively. A
-	/// missing child overrides that result from only its own subtree, so the last child looked at
-	/// can decide.
+	/// missing child blocks it too when an attached unit lies in its own subtree.
 	/// </summary>
 	public void SetCanBeDetached()
     {
@@ -387,13 +386,13 @@ public class Unit : MonoBehaviour
 			}
             if (child.mOrderUnit != null && child.mOrderUnit.mStatusType == UnitStatus.Miss)
             {
-				mCanBeDetached = ChildrenNeedDetach(child) ? false : true;
+				if (ChildrenNeedDetach(child)) mCanBeDetached = false;
 			}
 		}
 	}
 	/// <summary>
 	/// Missing children are passed through to their own children; returns true if an attached unit
-	/// is reached. Only the last child's answer is kept.
+	/// is reached under any of them.
 	/// </summary>
 	private bool ChildrenNeedDetach(Unit u)
 	{
@@ -401,7 +400,7 @@ public class Unit : MonoBehaviour
 		foreach (Unit child in u.mChilds)
 		{
 			if (child.mOrderUnit != null && child.mOrderUnit.mStatusType == UnitStatus.Miss)
-				value = u.ChildrenNeedDetach(child);
+				value = u.ChildrenNeedDetach(child) || value;
 			else if (child.mAttached)
 				value = true;
 		}

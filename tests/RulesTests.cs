@@ -131,6 +131,28 @@ public class RulesTests
 
 	private static Button BidUp() { return Interface.mPanelAuction.transform.Find("BidUp").GetComponent<Button>(); }
 
+	/// <summary>
+	/// A car built again on the same model replaces the earlier build, and every car knows each of
+	/// its units by the unit's own code, as orders save and load them.
+	/// </summary>
+	[Fact]
+	public void ACarIsBuiltOnceAndKnowsEachUnitByItsOwnCode() { Fresh.Run(CarsAndCodes); }
+
+	private static void CarsAndCodes()
+	{
+		CarBuilder builder = new GameObject("Car_1").AddComponent<CarBuilder>();
+		builder.Build();
+		builder.Build();
+		Assert.Single(GameObject.FindGameObjectsWithTag("Car"));
+		foreach (CarData car in CarData.mList)
+		{
+			foreach (UnitData unit in car.mUnits)
+			{
+				Assert.Same(unit, car.GetUnitCode(unit.mCode));
+			}
+		}
+	}
+
 	[Fact]
 	public void LevelsNeedAGrowingStepAndTasksCountTo100Once() { Fresh.Run(LevelsAndTasks); }
 

@@ -189,6 +189,82 @@ public class ServiceTests
 		Assert.Empty(StandIn.Exceptions);
 	}
 
+	/// <summary>
+	/// A door's second panel slides by its offset along the door's axis as it opens, and comes
+	/// back as it closes.
+	/// </summary>
+	[Fact]
+	public void ADoorSlidesItsPanelAlongItsAxisAndBack()
+	{
+		Fresh.Run(Door);
+	}
+
+	private static void Door()
+	{
+		GameStart.ToMainAfterTutorial();
+		// A door along z, made as CarBuilder makes one: two panels, two levels below the car.
+		Transform body = new GameObject("Body").transform;
+		body.SetParent(new GameObject("Car").transform, false);
+		GameObject door = new GameObject("Door");
+		door.SetActive(false);
+		door.transform.SetParent(body, false);
+		new GameObject("Panel1").transform.SetParent(door.transform, false);
+		Transform panel = new GameObject("Panel2").transform;
+		panel.SetParent(door.transform, false);
+		panel.localPosition = new Vector3(0f, 0f, 0.5f);
+		door.AddComponent<BusDoor>().init(new Vector3(0f, 0f, 1f), 1f);
+		door.SetActive(true);
+		Vector3 closed = panel.position;
+
+		door.GetComponent<BusDoor>().Selected();
+		GameHost.RunFrames(120);
+		Assert.True(Vector3.Distance(closed + new Vector3(0.5f, 0f, 0.5f), panel.position) < 0.001f);
+		door.GetComponent<BusDoor>().Selected();
+		GameHost.RunFrames(120);
+		Assert.Equal(closed, panel.position);
+		Assert.Empty(StandIn.Exceptions);
+	}
+
+	/// <summary>
+	/// A part is blocked by an attached part that it holds, and by one held under a missing part
+	/// that it holds, whatever the other parts it holds.
+	/// </summary>
+	[Fact]
+	public void APartIsBlockedByAnAttachedPartItHoldsEvenUnderAMissingOne()
+	{
+		Fresh.Run(Blocking);
+	}
+
+	private static void Blocking()
+	{
+		Unit part = NewUnit(false), attached = NewUnit(false), missing = NewUnit(true);
+		part.mChilds.AddRange(new[] { attached, missing });
+		part.SetCanBeDetached();
+		Assert.False(part.mCanBeDetached);
+
+		Unit holder = NewUnit(false), missingHolder = NewUnit(true), under = NewUnit(false), missingLeaf = NewUnit(true);
+		holder.mChilds.Add(missingHolder);
+		missingHolder.mChilds.AddRange(new[] { under, missingLeaf });
+		holder.SetCanBeDetached();
+		Assert.False(holder.mCanBeDetached);
+
+		Unit free = NewUnit(false);
+		free.mChilds.Add(missingLeaf);
+		free.SetCanBeDetached();
+		Assert.True(free.mCanBeDetached);
+	}
+
+	private static Unit NewUnit(bool missing)
+	{
+		Unit unit = new GameObject("Unit").AddComponent<Unit>();
+		if (missing)
+		{
+			unit.mAttached = false;
+			unit.mOrderUnit = new OrderUnit(null) { mStatusType = UnitStatus.Miss };
+		}
+		return unit;
+	}
+
 	private static Car ClientCarOnLift()
 	{
 		GameStart.ToMainAfterTutorial();
