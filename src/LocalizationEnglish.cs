@@ -15,21 +15,21 @@ public class LocalizationEnglish : Localization
         // Each += appends its piece straight onto the end of the previous one, with nothing added
         // between them. Any space or line break between features has to be written inside the
         // pieces themselves.
-        mText[2] += "– Perform repairs and gain experience";
-        mText[2] += "– Buy licenses to repair new buses";
-        mText[2] += "– Participate in auctions to buy used busess";
-        mText[2] += "– Improve your workshop, its equipment, and tools";
-        mText[2] += "– Choose the most suitable tasks out of many available";
-        mText[2] += "– Replace or fix damaged bus parts";
-        mText[2] += "– Finish special tasks and obtain rewards";
+        mText[2] += "\n– Perform repairs and gain experience";
+        mText[2] += "\n– Buy licenses to repair new buses";
+        mText[2] += "\n– Participate in auctions to buy used busess";
+        mText[2] += "\n– Improve your workshop, its equipment, and tools";
+        mText[2] += "\n– Choose the most suitable tasks out of many available";
+        mText[2] += "\n– Replace or fix damaged bus parts";
+        mText[2] += "\n– Finish special tasks and obtain rewards";
         // This heading is appended like the feature lines, so key 2 stays one single string
         // holding both lists.
-        mText[2] += "Game features:";
-        mText[2] += "– 7 basic buses";
-        mText[2] += "– 2 different workshops and 24 possible upgrades";
-        mText[2] += "– Over 200 various parts";
-        mText[2] += "– An unlimited number of tasks to complete";
-        mText[2] += "– An unlimited number of special tasks";
+        mText[2] += "\nGame features:";
+        mText[2] += "\n– 7 basic buses";
+        mText[2] += "\n– 2 different workshops and 24 possible upgrades";
+        mText[2] += "\n– Over 200 various parts";
+        mText[2] += "\n– An unlimited number of tasks to complete";
+        mText[2] += "\n– An unlimited number of special tasks";
 		// Key 3 is one plain string. The commas inside it are part of the text, not separate
 		// entries.
 		mText[3] = "bus, mechanic, simulator, garage, gearhead, repair, fix";

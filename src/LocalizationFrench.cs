@@ -23,21 +23,21 @@ Localization
       mText[2 ] = "Vois comme est passionnant le travail du mécanicien de garage.";
       // Each += joins its piece straight onto the previous one, with no separator added. Any line
       // break or space between bullets has to be written inside the strings themselves.
-      mText[2] += "- fais les réparations et acquiers de l'expérience";
-      mText[2] += "- achète les licences pour les réparations de nouvelles voitures";
-      mText[2] += "- participe aux enchères des voitures d'occasion";
-      mText[2] += "- perfectionne ton garage, son équipement et ses outils";
-      mText[2] += "- sélectionne les travaux qui t'intéressent parmi beaucoup d'autres disponibles";
-      mText[2] += "- échange ou répare les pièces de voiture détériorées";
-      mText[2] += "- réalise les missions spéciales et reçois les prix";
-      // This heading is joined onto the text in the same way, so it starts right after the last
-      // bullet above.
-      mText[2] += "Dans le jeu tu trouveras:";
-      mText[2] += "- 7 voitures de base";
-      mText[2] += "- 2 garages différents et 24 possibilités de les moderniser";
-      mText[2] += "- plus de 200 pièces diverses";
-      mText[2] += "- nombre illimité de travaux à réaliser";
-      mText[2] += "- nombre illimité de missions spéciales";
+      mText[2] += "\n- fais les réparations et acquiers de l'expérience";
+      mText[2] += "\n- achète les licences pour les réparations de nouvelles voitures";
+      mText[2] += "\n- participe aux enchères des voitures d'occasion";
+      mText[2] += "\n- perfectionne ton garage, son équipement et ses outils";
+      mText[2] += "\n- sélectionne les travaux qui t'intéressent parmi beaucoup d'autres disponibles";
+      mText[2] += "\n- échange ou répare les pièces de voiture détériorées";
+      mText[2] += "\n- réalise les missions spéciales et reçois les prix";
+      // This heading is joined onto the text in the same way, so it starts on the line after the
+      // last bullet above.
+      mText[2] += "\nDans le jeu tu trouveras:";
+      mText[2] += "\n- 7 voitures de base";
+      mText[2] += "\n- 2 garages différents et 24 possibilités de les moderniser";
+      mText[2] += "\n- plus de 200 pièces diverses";
+      mText[2] += "\n- nombre illimité de travaux à réaliser";
+      mText[2] += "\n- nombre illimité de missions spéciales";
 
       mText[3] = "car, mechanic, simulator, garage, gearhead, repair, fix";
       mText[4] = "Chargement...";

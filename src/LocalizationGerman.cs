@@ -36,21 +36,21 @@ public class LocalizationGerman : Localization
 				mText[2] = "Überzeuge dich, dass die Arbeit als Automechaniker spannend ist.";
 				// The pieces are joined with no separator. Any line break or space between the
 				// bullet items has to be written inside the strings themselves.
-				mText[2] += "- Mach die Reparaturen und gewinne Erfahrung";
-				mText[2] += "- Kauf die Lizenz für die Reparaturen der neuen Autos";
+				mText[2] += "\n- Mach die Reparaturen und gewinne Erfahrung";
+				mText[2] += "\n- Kauf die Lizenz für die Reparaturen der neuen Autos";
 				// Text kept exactly as stored. A change here shows up in the finished store
 				// description.
-				mText[2] += "- Niimm an einer Auktion der ausgedienten Autos teil";
-				mText[2] += "- Verbesser deine Werkstatt,dessen Ausrüstung und Werkzeuge";
-				mText[2] += "- Wähl aus vielen verfügbaren Aufträgen, die dich interessieren";
-				mText[2] += "- Wechsle aus oder reparier beschädigte Autoteile";
-				mText[2] += "- Erfüll spezielle Aufgaben und bekomme einen Preis";
-				mText[2] += "Im Spiel findest du:";
-				mText[2] += "- 7 Hauptautos";
-				mText[2] += "- 2 verschiedene Werkstätte und 24 Möglichkeiten der Modernisierung";
-				mText[2] += "- Über 200 verschiedene Teile";
-				mText[2] += "- Unbegrenzte Anzahl von Aufträgen zur Erfüllung";
-				mText[2] += "- Unbegrenzte Anzahl von speziellen Aufgaben";
+				mText[2] += "\n- Niimm an einer Auktion der ausgedienten Autos teil";
+				mText[2] += "\n- Verbesser deine Werkstatt,dessen Ausrüstung und Werkzeuge";
+				mText[2] += "\n- Wähl aus vielen verfügbaren Aufträgen, die dich interessieren";
+				mText[2] += "\n- Wechsle aus oder reparier beschädigte Autoteile";
+				mText[2] += "\n- Erfüll spezielle Aufgaben und bekomme einen Preis";
+				mText[2] += "\nIm Spiel findest du:";
+				mText[2] += "\n- 7 Hauptautos";
+				mText[2] += "\n- 2 verschiedene Werkstätte und 24 Möglichkeiten der Modernisierung";
+				mText[2] += "\n- Über 200 verschiedene Teile";
+				mText[2] += "\n- Unbegrenzte Anzahl von Aufträgen zur Erfüllung";
+				mText[2] += "\n- Unbegrenzte Anzahl von speziellen Aufgaben";
 				mText[3] = "car, mechanic, simulator, garage, gearhead, repair, fix";
 				mText[4] = "Wird geladen...";
 				mText[5] = "Grafikqualität";
@@ -241,7 +241,7 @@ public class LocalizationGerman : Localization
 				mText[172] = "Für die Ausführung von 500 Services.";
 				mText[173] = "500 Services wurden ausgeführt.";
 				mText[174] = "Experte Town Active";
-				mText[175] = "Für die Ausführung von 500 Service des Autos Town Active.";
+				mText[175] = "Für die Ausführung von 100 Services des Autos Town Active.";
 				mText[176] = "100 Services des Autos Town Active wurden ausgeführt.";
 				mText[177] = "Experte Grand Vision";
 				mText[178] = "Für die Ausführung von 100 Services des Autos Grand Vision.";

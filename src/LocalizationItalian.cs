@@ -22,19 +22,19 @@ public class LocalizationItalian : Localization{
 		// Each += appends to the text already at index 2 without adding a separator. Any spacing
 		// or line break between the items must come from the strings themselves. The appends run
 		// in order, so reordering these lines reorders the list the player sees.
-		mText[2]+= "- fai le riparazioni e guadagna l’esperienza";
-		mText[2]+= "- compra le licenze sulle riparazioni delle macchine nuove";
-		mText[2]+= "- partecipa alle aste delle macchine usate";
-		mText[2]+= "- migliora la tua officina, l’attrezzatura e gli strumenti";
-		mText[2]+= "- tra molte commissioni disponibili scegli quelle che ti interessano di più";
-		mText[2]+= "- sostituisci o ripara i pezzi rotti delle macchine";
-		mText[2]+= "- svolgi le missioni speciali e vinci i premi";
-		mText[2]+= "Troverai nel gioco:";
-		mText[2]+= "- 7 macchine di base";
-		mText[2]+= "- 2 officine diverse e 24 possibilità per modernizzarle";
-		mText[2]+= "- più di 200 pezzi diversi";
-		mText[2]+= "- una quantità illimitata di commissioni da completare";
-		mText[2]+= "- una quantità illimitata di missioni speciali";
+		mText[2]+= "\n- fai le riparazioni e guadagna l’esperienza";
+		mText[2]+= "\n- compra le licenze sulle riparazioni delle macchine nuove";
+		mText[2]+= "\n- partecipa alle aste delle macchine usate";
+		mText[2]+= "\n- migliora la tua officina, l’attrezzatura e gli strumenti";
+		mText[2]+= "\n- tra molte commissioni disponibili scegli quelle che ti interessano di più";
+		mText[2]+= "\n- sostituisci o ripara i pezzi rotti delle macchine";
+		mText[2]+= "\n- svolgi le missioni speciali e vinci i premi";
+		mText[2]+= "\nTroverai nel gioco:";
+		mText[2]+= "\n- 7 macchine di base";
+		mText[2]+= "\n- 2 officine diverse e 24 possibilità per modernizzarle";
+		mText[2]+= "\n- più di 200 pezzi diversi";
+		mText[2]+= "\n- una quantità illimitata di commissioni da completare";
+		mText[2]+= "\n- una quantità illimitata di missioni speciali";
 		mText[3] = "car, mechanic, simulator, garage, gearhead, repair, fix";
 		mText[4] = "Caricamento...";
 		mText[5] = "Qualità della grafica";

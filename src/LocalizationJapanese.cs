@@ -26,21 +26,21 @@ public class LocalizationJapanese : Localization {
         // first because it replaces any earlier value. Each += appends with no separator, so any
         // break between list items has to be written into the string itself.
         mText[2] = "自動車整備士の仕事がどんなにエキサイティングであるかを体験してみてください。";
-        mText[2] += "-お客様の自動車の整備・修理を行い、経験を積んでください。";
-        mText[2] += "-新しい車を修理するためのライセンスを購入してください。";
-        mText[2] += "-中古車オークションに参加してください。";
-        mText[2] += "-あなたの整備工場、設備、ツールをグレードアップしてください。";
-        mText[2] += "-お客様の注文の中からお好みの注文を選んでください。";
-        mText[2] += "-破損した車の部品を交換したり、修理を行ったりしてください。";
+        mText[2] += "\n-お客様の自動車の整備・修理を行い、経験を積んでください。";
+        mText[2] += "\n-新しい車を修理するためのライセンスを購入してください。";
+        mText[2] += "\n-中古車オークションに参加してください。";
+        mText[2] += "\n-あなたの整備工場、設備、ツールをグレードアップしてください。";
+        mText[2] += "\n-お客様の注文の中からお好みの注文を選んでください。";
+        mText[2] += "\n-破損した車の部品を交換したり、修理を行ったりしてください。";
         // Strings with %v hold a slot for a value inserted elsewhere. Keep the marker when
         // rewording. A string can contain at most the one value its text allows for.
-        mText[2] += "- 特別なタスクを実行し、賞を受け取ってください。";
-        mText[2] += "ゲームには以下のものが含まれます。";
-        mText[2] += "-７台の自動車";
-        mText[2] += "-２つの整備工場と工場をグレードアップする２４の可能性";
-        mText[2] += "- 200種類以上のパーツ";
-        mText[2] += "-注文受付数は無制限";
-        mText[2] += "-特別タスク数無制限";
+        mText[2] += "\n- 特別なタスクを実行し、賞を受け取ってください。";
+        mText[2] += "\nゲームには以下のものが含まれます。";
+        mText[2] += "\n-７台の自動車";
+        mText[2] += "\n-２つの整備工場と工場をグレードアップする２４の可能性";
+        mText[2] += "\n- 200種類以上のパーツ";
+        mText[2] += "\n-注文受付数は無制限";
+        mText[2] += "\n-特別タスク数無制限";
         mText[3] = "自動車、機械工、シミュレータ、ガレージ、ギヤヘッド、破損部の修理、修理";
         mText[4] = "読み込み中。。。";
         mText[5] = "グラフィックの質";

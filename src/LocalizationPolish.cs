@@ -19,20 +19,20 @@ public class LocalizationPolish : Localization
 		mText[2] = "Przekonaj się jak pasjonująca jest praca mechanika autobusów.";
 		// Each appended line is joined straight onto the previous text. No separator is added
 		// between lines.
-		mText[2] += "- Wykonuj naprawy i zdobywaj doświadczenie";
-		mText[2] += "- Kupuj licencje na naprawy nowych autobusów";
-		mText[2] += "- Weź udział w aukcjach używanych autobusów";
-		mText[2] += "- Ulepszaj swój warsztat, jego wyposażenie i narzędzia";
-		mText[2] += "- Wybieraj interesujące Cię zlecenia z wielu dostępnych";
-		mText[2] += "- Wymieniaj lub naprawiaj uszkodzone części autobusów";
-		mText[2] += "- Wykonuj zadania specjalne i odbieraj nagrody";
+		mText[2] += "\n- Wykonuj naprawy i zdobywaj doświadczenie";
+		mText[2] += "\n- Kupuj licencje na naprawy nowych autobusów";
+		mText[2] += "\n- Weź udział w aukcjach używanych autobusów";
+		mText[2] += "\n- Ulepszaj swój warsztat, jego wyposażenie i narzędzia";
+		mText[2] += "\n- Wybieraj interesujące Cię zlecenia z wielu dostępnych";
+		mText[2] += "\n- Wymieniaj lub naprawiaj uszkodzone części autobusów";
+		mText[2] += "\n- Wykonuj zadania specjalne i odbieraj nagrody";
 		// This heading starts the second list inside the same key 2 string.
-		mText[2] += "W grze znajdziesz:";
-		mText[2] += "- 7 podstawowych autobusów";
-		mText[2] += "- 2 różne warsztaty i 24 możliwości ich modernizacji";
-		mText[2] += "- Ponad 200 różnych części";
-		mText[2] += "- Nieograniczoną liczbę zleceń do wykonania";
-		mText[2] += "- Nieograniczoną liczbę zadań specjalnych";
+		mText[2] += "\nW grze znajdziesz:";
+		mText[2] += "\n- 7 podstawowych autobusów";
+		mText[2] += "\n- 2 różne warsztaty i 24 możliwości ich modernizacji";
+		mText[2] += "\n- Ponad 200 różnych części";
+		mText[2] += "\n- Nieograniczoną liczbę zleceń do wykonania";
+		mText[2] += "\n- Nieograniczoną liczbę zadań specjalnych";
 
 		// The keywords stay in English, comma-separated, and are not translated.
 		mText[3] = "car, mechanic, simulator, garage, gearhead, repair, fix";
@@ -217,9 +217,9 @@ public class LocalizationPolish : Localization
 		mText[139] = "Ilość wykonanych serwisów autobusu Travel Bus";
 		mText[140] = "Ilość wykonanych serwisów autobusu Americano";
 		mText[141] = "Ilość wykonanych serwisów autobusu Citizen Electro";
-		// This label says "Eco City". The licence and trophy entries for the same place in the
-		// order say "Eco Style".
-		mText[142] = "Ilość wykonanych serwisów autobusu Eco City";
+		// This label says "Eco Style", as the licence and trophy entries for the same place in the
+		// order do.
+		mText[142] = "Ilość wykonanych serwisów autobusu Eco Style";
 		mText[145] = "Ilość wygranych aukcji";
 		mText[146] = "Zarobione pieniądze";
 		mText[147] = "Zgromadzone Coins";
@@ -329,8 +329,8 @@ public class LocalizationPolish : Localization
 		mText[240] = "Zapach spalin jest wyraźnie wyczuwalny w środku.";
 		mText[241] = "Niewielka nierówność drogi i coś zaczyna stukać w podwoziu.";
 		mText[242] = "Przy większych nierównościach słyszę głośne stuknięcia z tyłu.";
-		// This text starts with "utobus". It is left as it stands.
-		mText[243] = "utobus stał się bardzo głośny w trakcie jazdy.";
+		// This text starts with "Autobus".
+		mText[243] = "Autobus stał się bardzo głośny w trakcie jazdy.";
 		mText[244] = "Autobus pracuje bardzo głośno.";
 		mText[245] = "Wyczuwam drgania w podwoziu.";
 		mText[246] = "Cały czas słyszę jakieś stukanie w podwoziu.";

@@ -28,21 +28,21 @@ public class LocalizationRussian: Localization
 		// Each += piece is joined end to end with nothing inserted between, in the order written.
 		// Any line break or spacing has to be inside the pieces themselves. Reordering these lines
 		// reorders the final description.
-		mText[(int)Text.PROMO_2] += "- Выполняй ремонты и приобретай опыт";
-		mText[(int)Text.PROMO_2] += "- Покупай лицензии на ремонт новых автомобилей";
-		mText[(int)Text.PROMO_2] += "- Участвуй в аукционах подержанных автомобилей";
-		mText[(int)Text.PROMO_2] += "\t\t- Улучшай свою мастерскую, ее оборудование и инструменты";
-		mText[(int)Text.PROMO_2] += "- Выбирай интересующие Тебя поручения из множества доступных";
-		mText[(int)Text.PROMO_2] += "- Обменивай или ремонтируй поврежденные части автомобилей";
-		mText[(int)Text.PROMO_2] += "- Выполняй специальные задания и получай награды";
-		mText[(int)Text.PROMO_2] += "В игре Ты найдешь:";
+		mText[(int)Text.PROMO_2] += "\n- Выполняй ремонты и приобретай опыт";
+		mText[(int)Text.PROMO_2] += "\n- Покупай лицензии на ремонт новых автомобилей";
+		mText[(int)Text.PROMO_2] += "\n- Участвуй в аукционах подержанных автомобилей";
+		mText[(int)Text.PROMO_2] += "\n- Улучшай свою мастерскую, ее оборудование и инструменты";
+		mText[(int)Text.PROMO_2] += "\n- Выбирай интересующие Тебя поручения из множества доступных";
+		mText[(int)Text.PROMO_2] += "\n- Обменивай или ремонтируй поврежденные части автомобилей";
+		mText[(int)Text.PROMO_2] += "\n- Выполняй специальные задания и получай награды";
+		mText[(int)Text.PROMO_2] += "\nВ игре Ты найдешь:";
 		// The counts in this promotional list are plain text. Nothing in this method derives them
 		// from the cars, workshops or parts actually defined.
-		mText[(int)Text.PROMO_2] += "- 7 основных автомобилей";
-		mText[(int)Text.PROMO_2] += "- 2 разные мастерские и 24 возможности их модернизации";
-		mText[(int)Text.PROMO_2] += "- Свыше 200 разных частей";
-		mText[(int)Text.PROMO_2] += "- Неограниченное количество поручений для выполнения";
-		mText[(int)Text.PROMO_2] += "- Неограниченное количество специальных заданий";
+		mText[(int)Text.PROMO_2] += "\n- 7 основных автомобилей";
+		mText[(int)Text.PROMO_2] += "\n- 2 разные мастерские и 24 возможности их модернизации";
+		mText[(int)Text.PROMO_2] += "\n- Свыше 200 разных частей";
+		mText[(int)Text.PROMO_2] += "\n- Неограниченное количество поручений для выполнения";
+		mText[(int)Text.PROMO_2] += "\n- Неограниченное количество специальных заданий";
 		// This entry is a comma-separated keyword list kept in English, unlike the Russian entries
 		// around it.
 		mText[(int)Text.PROMO_3] = "car, mechanic, simulator, garage, gearhead, repair, fix";
@@ -160,7 +160,7 @@ public class LocalizationRussian: Localization
 		mText[(int)Text.LICENCE_SRANGE_NAME] = "Лицензия\nSport Ranger";
 		mText[(int)Text.LICENCE_SRANGE_DESCRIPTION] = "Уполномочивает к сервису автомобилей типа Sport Ranger.";
 		mText[(int)Text.LICENCE_OFFROAD_NAME] = "Лицензия\nMega Offroad";
-		mText[(int)Text.LICENCE_OFFROAD_DESCRIPTION] = "Уполномочивает к сервису автомобилей типа Мега Offroad.";
+		mText[(int)Text.LICENCE_OFFROAD_DESCRIPTION] = "Уполномочивает к сервису автомобилей типа Mega Offroad.";
 		mText[(int)Text.WORKSHOP_BASIC_NAME] = "Основная мастерская";
 		mText[(int)Text.WORKSHOP_BASIC_DESCRIPTION] = "Здесь ты начинаешь карьеру автомобильного механика.\nУспехов!";
 		mText[(int)Text.WORKSHOP_URBAN_NAME] = "Престижная мастерская";

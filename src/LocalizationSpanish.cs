@@ -26,23 +26,23 @@ public class LocalizationSpanish:Localization
 		// The plain assignment resets index 2 before the appends below. Calling Prepare again
 		// therefore rebuilds the text instead of doubling it.
 		mText[2]= "Comprueba que apasionante es el trabajo del mecánico de coches.";
-		// The appended pieces carry no separator or "\n", so each item joins the previous one on
-		// the same line. Add "\n" to the pieces if the list should break into lines.
-		mText[2]+= "- Repara los coches y adquiere la experiencia";
-		mText[2]+= "- Adquiere las licencias  para arreglar coches nuevos";
-		mText[2]+= "- Participa en las subastas de coches de segunda mano";
-		mText[2]+= "- Mejora tu taller, su equipamiento y herramienta";
-		mText[2]+= "- Escoge entre la gran variedad de opciones, los encargos que te interesen";
+		// The appends add no separator, so each piece starts with its own "\n" to break the list
+		// into lines.
+		mText[2]+= "\n- Repara los coches y adquiere la experiencia";
+		mText[2]+= "\n- Adquiere las licencias  para arreglar coches nuevos";
+		mText[2]+= "\n- Participa en las subastas de coches de segunda mano";
+		mText[2]+= "\n- Mejora tu taller, su equipamiento y herramienta";
+		mText[2]+= "\n- Escoge entre la gran variedad de opciones, los encargos que te interesen";
 		// "%v" is a placeholder filled in with a value at display time. It must stay in the string
 		// unchanged, or the number will not appear.
-		mText[2]+= "- Sustituye y repara las piezas dañadas del coche";
-		mText[2]+= "- Realiza tareas especiales y recibe el premio";
-		mText[2]+= "El juego incluye:";
-		mText[2]+= "- 7 coches básicos";
-		mText[2]+= "- 2 talleres diferentes con 24 posibilidades de modernización";
-		mText[2]+= "- más de 200 piezas diferentes";
-		mText[2]+= "- número incontable de pedidos por realizar";
-		mText[2]+= "- número incontable de las tareas especiales";
+		mText[2]+= "\n- Sustituye y repara las piezas dañadas del coche";
+		mText[2]+= "\n- Realiza tareas especiales y recibe el premio";
+		mText[2]+= "\nEl juego incluye:";
+		mText[2]+= "\n- 7 coches básicos";
+		mText[2]+= "\n- 2 talleres diferentes con 24 posibilidades de modernización";
+		mText[2]+= "\n- más de 200 piezas diferentes";
+		mText[2]+= "\n- número incontable de pedidos por realizar";
+		mText[2]+= "\n- número incontable de las tareas especiales";
 		// The keyword list stays in English and is comma separated. It is one string, not a table
 		// of words.
 		mText[3]= "car, mechanic, simulator, garage, gearhead, repair, fix";
@@ -241,7 +241,7 @@ public class LocalizationSpanish:Localization
 		mText[178]= "Por haber ejecutado 100 reparaciones del coche Grand Vision.";
 		mText[179]= "Ejecutadas 100 reparaciones del coche Grand Vision.";
 		mText[180]= "Expert City V3";
-		mText[181]= "Por haber ejecutado 100 reparaciones samochodu City V3.";
+		mText[181]= "Por haber ejecutado 100 reparaciones del coche City V3.";
 		mText[182]= "Ejecutadas 100 reparaciones del coche City V3.";	
 		mText[183]= "Expert Roadline TL";
 		mText[184]= "Por haber ejecutado 100 reparaciones del coche Roadline TL.";
@@ -335,13 +335,13 @@ public class LocalizationSpanish:Localization
 		mText[266]= "Realiza  %v veces reparaciones";
 		mText[267]= "Realiza %v veces reparaciones durante el tiempo determinado";
 		mText[268]= "Sustituye  %v veces elementos dañados";
-		mText[269]= "Repara %v vezes las piezas części";
+		mText[269]= "Repara %v veces las piezas";
 		mText[270]= "Sustituye  %v veces los elementos rotos del motor";		
 		mText[271]= "Sustituye %v veces elementos dañados del chasis";		
 		mText[272]= "Sustituye %v veces elementos rotos de las ruedas";
 		mText[273]= "Repara %v veces piezas del motor";
 		mText[274]= "Repara  %v veces elementos del chasis";
-		mText[275]= "Repara  %v veces elementos de ruedas części w kołach";
+		mText[275]= "Repara  %v veces elementos de ruedas";
 		mText[276]= "Gana $%v";
 		mText[277]= "Compra %v piezas";
 		mText[278]= "Diágnostico %v de piezas";

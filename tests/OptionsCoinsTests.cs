@@ -41,6 +41,27 @@ public class OptionsCoinsTests
 	}
 
 	/// <summary>
+	/// The long description keeps its lines: the opening, seven features, the heading and five
+	/// contents.
+	/// </summary>
+	[Fact]
+	public void TheLongDescriptionBreaksIntoLines()
+	{
+		Fresh.Run(LongDescription);
+	}
+
+	private static void LongDescription()
+	{
+		GameHost.Start(GameStart.NewSaveFolder());
+		Application.systemLanguage = SystemLanguage.French;
+		Assert.True(GameHost.RunUntilMain());
+		string[] lines = Localization.Get(TranslateState.Info).Split('\n');
+		Assert.Equal(14, lines.Length);
+		Assert.Equal("- fais les réparations et acquiers de l'expérience", lines[1]);
+		Assert.Equal("Dans le jeu tu trouveras:", lines[8]);
+	}
+
+	/// <summary>
 	/// The stand-in reports the machine's UI culture as the device's language, as Unity does; the
 	/// invariant culture (LANG=C) is no language, and the game falls back to English.
 	/// </summary>
