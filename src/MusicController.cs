@@ -44,6 +44,8 @@ public class MusicController : MonoBehaviour
     #region Methods
     public void playNext()
     {
+        // A call from outside the loop replaces the pending one, so it can't cut the new clip short.
+        CancelInvoke("playNext");
         if (audioSource.isPlaying)
             audioSource.Stop();
 

@@ -143,6 +143,8 @@ public class UnityNative : MonoBehaviour
     private static void SetConnection(RankConnectionState connection)
     {
         mRankConnection = connection;
+        // Achievements belong to one session: a new connection loads them again.
+        if (connection != RankConnectionState.Connected) mAchievementsLoaded = false;
 
         if (onEventRankConnectionChange != null)
         {
@@ -487,6 +489,7 @@ public class UnityNative : MonoBehaviour
         {
             AndroidJavaClass playerClass = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
             AndroidJavaObject activity = playerClass.GetStatic<AndroidJavaObject>("currentActivity");
+            playerClass.Dispose();
             activity.Call("runOnUiThread", new AndroidJavaRunnable(() =>
             {
                 activity.Call(methodName, args);

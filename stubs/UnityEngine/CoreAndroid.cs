@@ -7,9 +7,12 @@ namespace UnityEngine
 	public delegate void AndroidJavaRunnable();
 
 	/// <summary>A Java object reached through the bridge: with no Java side, calls do nothing and give default values.</summary>
-	public class AndroidJavaObject
+	public class AndroidJavaObject : System.IDisposable
 	{
 		public AndroidJavaObject(string className) { }
+
+		/// <summary>No Java reference is held here, so there is nothing to release.</summary>
+		public void Dispose() { }
 
 		public void Call(string methodName, params object[] args) { }
 		public FieldType GetStatic<FieldType>(string fieldName) { return Default<FieldType>(fieldName); }

@@ -17,6 +17,7 @@ namespace UnityEngine
 
 		public void Invoke(string methodName, float time) { Engine.AddInvoke(this, methodName, time, -1f); }
 		public void InvokeRepeating(string methodName, float time, float repeatRate) { Engine.AddInvoke(this, methodName, time, repeatRate); }
+		public void CancelInvoke(string methodName) { Engine.sInvokes.RemoveAll(e => e.mOwner == (object)this && e.mMethod == methodName); }
 
 		#endregion
 
