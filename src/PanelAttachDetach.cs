@@ -45,7 +45,7 @@ public class PanelAttachDetach: Panel
 			// The message depends on the state of the blocking part in the order. Miss means buy,
 			// Yellow means repair, Red means replace. Any other state, or a part outside the
 			// order, just says attach.
-			if ( mNeedDetachAttach.mOrderUnit != null )
+			if ( mNeedDetachAttach != null && mNeedDetachAttach.mOrderUnit != null )
 			{
 				switch ( mNeedDetachAttach.mOrderUnit.mStatusType )
 				{

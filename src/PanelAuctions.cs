@@ -57,6 +57,8 @@ public class PanelAuctions : PanelMain
 			if (mItems[i].mOrder.mAvailableTime > component.mOrder.mAvailableTime)
 			{
 				component.transform.SetSiblingIndex(i);
+				mItems.Remove(component);
+				mItems.Insert(i, component);
 				break;
 			}
 		}

@@ -49,9 +49,8 @@ public class PanelLevel : Panel
             }
         }
 
-        // ccc is never reset, so once one owned licence has a part for this level, later owned
-        // cars are added too, even if they have none. The first owned car with no match stops the
-        // loop.
+        // ccc counts the parts of each owned licence's car that open at this level; a car is
+        // listed with those parts only when it has some.
         int ccc = 0;
         foreach(Licence licence in Career.mLicences)
         {
@@ -61,6 +60,7 @@ public class PanelLevel : Panel
             }
             
             CarData car = CarData.Get(licence.mData.mCar);
+            ccc = 0;
 
             foreach(UnitData u in car.mParts)
             {
@@ -72,7 +72,7 @@ public class PanelLevel : Panel
 
             if(ccc == 0)
             {
-                break;
+                continue;
             }   
 
             AddCar(car);
@@ -95,7 +95,7 @@ public class PanelLevel : Panel
         // Forcing the canvas layout gives valid content widths; wider content is shifted by half
         // its overflow, for example (1000-800)*0.5 = 100.
         Canvas.ForceUpdateCanvases();
-        mItemsContent.anchoredPosition = new Vector2(mItemsContent.rect.width > mRect.rect.width ? (mItemsContent.rect.width - mItemsScroll.rect.width) * 0.5f : 0f, 0f); 
+        mItemsContent.anchoredPosition = new Vector2(mItemsContent.rect.width > mItemsScroll.rect.width ? (mItemsContent.rect.width - mItemsScroll.rect.width) * 0.5f : 0f, 0f); 
 	}
 
 	/// <summary>

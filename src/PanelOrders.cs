@@ -55,6 +55,8 @@ public class PanelOrders : PanelMain
 			if(mItems[i].mOrder.mAvailableTime > items.mOrder.mAvailableTime)
 			{
 				items.transform.SetSiblingIndex(i);
+				mItems.Remove(items);
+				mItems.Insert(i, items);
 				break;
 			}
 		}

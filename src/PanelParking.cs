@@ -53,9 +53,9 @@ public class PanelParking : PanelMain
 				PoolManager.DestroyCarUI(item.mCarRect.GetChild(0).gameObject);
 				PoolManager.DestroyParkingItem(item.gameObject);
 				mItems.Remove(item);
-				// Returning here means the empty-list check below is reached only when no item
-				// matched.
-				return;
+				// Breaking right after Remove avoids modifying the collection while the foreach is
+				// still iterating; the empty-list check below then runs.
+				break;
 			}
 		}
 

@@ -20,6 +20,12 @@ public class PanelParts : PanelMain
 	/// </summary>
 	public void Set(CarData car, UnitState type)
 	{
+		// Items left by a page closed without Back (Home) go back to the pool first.
+		foreach(ShopItem item in mItems)
+		{
+			PoolManager.DestroyShopItem(item.gameObject);
+		}
+		mItems.Clear();
 		//add
 		foreach(UnitData unit in car.mParts)
 		{
@@ -44,11 +50,12 @@ public class PanelParts : PanelMain
 	}
 	public override void Back()
 	{                   
-		// Items are returned to the pool but mItems is not cleared here.
+		// Items are returned to the pool and mItems is cleared.
 		SelectChildPanel(Interface.mPanelWorkshop.mPanelShop);      
 		foreach(ShopItem item in mItems)
 		{
 			PoolManager.DestroyShopItem(item.gameObject);
 		}
+		mItems.Clear();
 	}
 }

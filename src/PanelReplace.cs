@@ -35,8 +35,8 @@ public class PanelReplace : Panel
 		}
 
 		Canvas.ForceUpdateCanvases();
-		// The offset uses the scroll area width, while the overflow check uses the panel width.
-		mItemsContent.anchoredPosition = new Vector2(mItemsContent.rect.width > mRect.rect.width ? (mItemsContent.rect.width - mItemsScroll.rect.width) * 0.5f : 0, 0);
+		// The offset and the overflow check both use the scroll area width.
+		mItemsContent.anchoredPosition = new Vector2(mItemsContent.rect.width > mItemsScroll.rect.width ? (mItemsContent.rect.width - mItemsScroll.rect.width) * 0.5f : 0, 0);
 	}
 	public void Add(UnitData unit, DetachedItem selected)
 	{

@@ -441,6 +441,7 @@ public class PanelService : PanelMain
 		{
 			PoolManager.DestroyServiceItem(mItem.gameObject);
 		}
+		mItems.Clear();
 		mInfo.text = string.Empty;
 		if (type == UnitState.None)
 		{

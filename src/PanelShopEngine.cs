@@ -15,10 +15,9 @@ public class PanelShopEngine : PanelMain
 	}
 
 	/// <summary>
-	/// Set runs each time the panel is enabled and creates 36 more items each time, without
-	/// removing the earlier ones.
+	/// Set runs once, before the panel's first frame, and creates its 36 items.
 	/// </summary>
-	private void OnEnable()
+	public override void Start()
 	{
 		Set();
 	}

@@ -11,6 +11,8 @@ public class PanelTest : Panel
     public override void Awake()
     {
         base.Awake();
+        mButtonTestCar = transform.Find("ButtonTestCar").gameObject;
+        mButtonTestComplete = transform.Find("ButtonTestComplete").gameObject;
 
         // Outside the editor the test buttons are hidden.
         if (!Helper.IsEditor())

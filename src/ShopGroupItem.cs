@@ -48,7 +48,7 @@ public class ShopGroupItem : MonoBehaviour
 		mCarData = data;
 	    // Resets scale, since a row taken from a layout or pool may have come back with another
 	    // scale.
-	    mRect.localScale = Vector2.one;
+	    mRect.localScale = Vector3.one;
 
         // The icon sprite key is "Color" followed by the car data type.
         mIcon.sprite = Content.GetIcon("Color" + data.mType);

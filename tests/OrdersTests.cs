@@ -163,6 +163,28 @@ public class OrdersTests
 	}
 
 	[Fact]
+	public void AuctionsAreListedByTheTimeTheyStayOpen()
+	{
+		Fresh.Run(AuctionsByTime);
+	}
+
+	private static void AuctionsByTime()
+	{
+		GameStart.ToMainAfterTutorial();
+		foreach (int time in new[] { 800, 700, 750 })
+		{
+			Order auction = new Order().Generate(OrderState.Auction);
+			auction.mAvailableTime = time;
+			Interface.mPanelAuctions.Add(auction);
+		}
+		Transform content = Interface.mPanelAuctions.transform.Find("Items/Viewport/Content");
+		int[] shown = Enumerable.Range(0, content.childCount).Select(i => content.GetChild(i).GetComponent<AuctionItem>().mOrder.mAvailableTime).ToArray();
+		Assert.True(shown.Length >= 3);
+		Assert.Equal(shown.OrderBy(t => t), shown);
+		Assert.Empty(StandIn.Exceptions);
+	}
+
+	[Fact]
 	public void AParkedCarComesBackToTheLiftAndIsDeletedThere()
 	{
 		Fresh.Run(ParkedCarDeleted);

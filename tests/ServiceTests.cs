@@ -164,6 +164,10 @@ public class ServiceTests
 			}
 			Assert.Equal(UnitStatus.Green, ou.mStatusType);
 		}
+		// Every group done: the service page selects none and lists no parts.
+		Interface.mPanelTop.OnService();
+		Assert.Empty(Interface.mPanelService.mItems);
+		Interface.mPanelService.Back();
 		for (int i = 0; i < 100 && order.mUnitsDetached.Count > 0; i++)
 		{
 			Unit next = order.mUnitsDetached.First(u => u.mCanBeAttached);

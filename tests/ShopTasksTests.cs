@@ -29,6 +29,17 @@ public class ShopTasksTests
 		Assert.All(lParts, p => Assert.Equal(UnitState.Engine, p.mPart.mType));
 		Assert.All(lParts, p => Assert.False(string.IsNullOrEmpty(p.mName.text)));
 
+		// Back returns the page's items; a page left by Home lists each part once when opened again.
+		Interface.mPanelBottom.BottomBack();
+		Assert.Empty((System.Collections.IList)typeof(PanelParts).GetField("mItems", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Interface.mPanelParts));
+		Interface.mPanelShop.mItems[0].transform.Find("ButtonShopEngine").GetComponent<Button>().onClick.Invoke();
+		Interface.mPanelBottom.Home();
+		GameHost.RunFrames(60);
+		lWorkshop.Show();
+		lWorkshop.SelectChildPanel(lWorkshop.mPanelShop);
+		Interface.mPanelShop.mItems[0].transform.Find("ButtonShopEngine").GetComponent<Button>().onClick.Invoke();
+		Assert.Equal(lParts.Length, Interface.mPanelParts.GetComponentsInChildren<ShopItem>().Length);
+
 		// A licence above the player's level is only shown; at its level it is sold for cash.
 		lWorkshop.SelectChildPanel(lWorkshop.mPanelLicense);
 		LicenceItem lLicence = lWorkshop.mPanelLicense.GetComponentsInChildren<LicenceItem>()[1];
@@ -63,6 +74,15 @@ public class ShopTasksTests
 		GameHost.RunFrames(1);
 		Assert.Equal(new[] { "T1" }, ToolboxShown());
 		Assert.Equal(Color.white, lTools[1].mButton.image.color);
+
+		// Level 9 opens parts of the second car only: its tile and those parts are listed.
+		Interface.mPanelBottom.Home();
+		GameHost.RunFrames(60);
+		Player.SetPoints(Player.mPointsLevelUpStep - Player.mPointsLevelUp);
+		GameHost.RunFrames(20);
+		Assert.True(Interface.mPanelLevel.gameObject.activeSelf);
+		Assert.Equal(1 + CarData.Get(CarState.Car_2).mParts.Count(u => u.mLevel == 9), Interface.mPanelLevel.mItems.Count);
+		Assert.Equal("ColorCar_2", Interface.mPanelLevel.mItems[0].transform.Find("Icon").GetComponent<Image>().sprite.name);
 		Assert.Empty(StandIn.Exceptions);
 	}
 
