@@ -246,6 +246,7 @@ public class ServiceTests
 		part.SetCanBeDetached();
 		Assert.False(part.mCanBeDetached);
 
+		// An attached part under a missing one still blocks, even when a later missing child holds nothing.
 		Unit holder = NewUnit(false), missingHolder = NewUnit(true), under = NewUnit(false), missingLeaf = NewUnit(true);
 		holder.mChilds.Add(missingHolder);
 		missingHolder.mChilds.AddRange(new[] { under, missingLeaf });
