@@ -144,8 +144,8 @@ public class Car : MonoBehaviour
 					// The part key is the collider name after the first " - ", e.g. "A - Kolo"
 					// gives "Kolo". A name without the separator gives an empty key and falls to
 					// the default single-unit selection.
-					string lahasName = lIndex != -1 ? mHit.collider.name.Substring(lIndex + 3) : string.Empty;
-					switch (lahasName)
+					string lPartKey = lIndex != -1 ? mHit.collider.name.Substring(lIndex + 3) : string.Empty;
+					switch (lPartKey)
 					{
 						case "Drzwi":
 							// The BusDoor component sits two levels above the collider.

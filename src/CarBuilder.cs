@@ -32,35 +32,35 @@ public class CarBuilder : MonoBehaviour
 		Vector3 newCenter = Vector3.zero;
 		List<GameObject> childs = new List<GameObject>();
 		GameObject unitParent;
-		foreach (Transform unit in this.gameObject.transform) {
+		foreach (Transform group in this.gameObject.transform) {
 			// The "_N" group's local position becomes the car's center; the body shifts by it and
 			// every unit parent shifts back, so world positions stay as authored.
-			if (unit.name == "_N") {
-				newCenter = unit.localPosition;
+			if (group.name == "_N") {
+				newCenter = group.localPosition;
 			}
 			unitParent = new GameObject ();
-			unitParent.name = unit.name.Substring(1, unit.name.Length - 1);
-			unitParent.transform.localScale = unit.localScale;
-			unitParent.transform.localRotation = unit.localRotation;
-			unitParent.transform.localPosition = unit.localPosition;
+			unitParent.name = group.name.Substring(1, group.name.Length - 1);
+			unitParent.transform.localScale = group.localScale;
+			unitParent.transform.localRotation = group.localRotation;
+			unitParent.transform.localPosition = group.localPosition;
 			unitParent.transform.SetParent (mBody.transform, false);
 			childs.Add (unitParent);
-			if (unit.name == "_D") {
-				BuildDoor(car, unit, unitParent);
+			if (group.name == "_D") {
+				BuildDoor(car, group, unitParent);
 			} else {
-				BuildParts(car, unit, unitParent);
+				BuildParts(car, group, unitParent);
 			}
 			// "_P" and "_S" groups start inactive.
-			if (unit.name == "_P" || unit.name == "_S") {
+			if (group.name == "_P" || group.name == "_S") {
 				unitParent.SetActive (false);
 			}
-			if (unit.name == "_P" || unit.name == "_S" || unit.name.IndexOf("_K") != -1) {
+			if (group.name == "_P" || group.name == "_S" || group.name.IndexOf("_K") != -1) {
 				unitParent.tag = "Group";
 			}
 		}
 		mBody.transform.localPosition += newCenter;
-		foreach (GameObject unit in childs) {
-			unit.transform.localPosition -= newCenter;
+		foreach (GameObject child in childs) {
+			child.transform.localPosition -= newCenter;
 		}
 		// Linking runs only after every part is built, since detached names may refer to units
 		// created later in the loop.
@@ -101,17 +101,16 @@ public class CarBuilder : MonoBehaviour
 		foreach (Transform part in parts) {
 			// Text from ':' onward is ignored, e.g. "A_X1:2" gives "A_X1".
 			string name = part.name.IndexOf (':') == -1 ? part.name : part.name.Substring (0, part.name.IndexOf (':'));
-			string name2;
-			name2 = name;
+			string prefabName = name;
 			// "_X" drops its suffix from both names ("A_X1" loads and names "A"); "_Y" loads the
 			// prefix but keeps the rest in the name ("A_Y1" loads "A", named "A1").
 			if (name.IndexOf("_X") != -1) {
-				name = name2 = name.Substring(0, name.IndexOf("_X"));
+				name = prefabName = name.Substring(0, name.IndexOf("_X"));
 			} else if (name.IndexOf("_Y") != -1) {
-				name2 = name.Substring(0, name.IndexOf("_Y"));
-				name = name2 + name.Substring(name.IndexOf("_Y") + 2);
+				prefabName = name.Substring(0, name.IndexOf("_Y"));
+				name = prefabName + name.Substring(name.IndexOf("_Y") + 2);
 			}
-			var res = Resources.Load ("Parts/" + this.name + "/" + name2);
+			var res = Resources.Load ("Parts/" + this.name + "/" + prefabName);
 			if (res != null) {
 				var spart = (GameObject)Instantiate(res);
 				spart.transform.SetParent (parent.transform, false);
@@ -130,14 +129,14 @@ public class CarBuilder : MonoBehaviour
 					}
 				}
 				if (name.IndexOf("D_") != -1 || name.IndexOf("N_") != -1) {
-					car.mNeutrals.Add ((GameObject)spart);
+					car.mNeutrals.Add (spart);
 					foreach (Transform child in spart.transform) {
 						if (child.name.Contains("Lakier")) {
 							car.mMaterialsNeutral.Add (child.gameObject);
 						}
 					}
 				} else if (name.IndexOf ("C_") != -1) {
-					car.mConstructions.Add ((GameObject)spart);
+					car.mConstructions.Add (spart);
 				} else {
 					var unit = spart.AddComponent<Unit> ();
 					unit.mCollisions = colliders;
@@ -146,7 +145,7 @@ public class CarBuilder : MonoBehaviour
 					car.mUnits.Add (unit);
 				}
 			} else {
-				Debug.Log("Can't find prefab: " + name2 + " in resources.");
+				Debug.Log("Can't find prefab: " + prefabName + " in resources.");
 			}
 		}
 	}
