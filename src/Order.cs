@@ -68,7 +68,7 @@ public class Order
         'P', 'S', 'K', 'R', 'O', 'W'
     };
     /** Ranodmized car states. */
-    private static int[] mRandCars = new int[6];
+    private static int[] mRandCars = new int[(int)CarState.Count];
     /** Ranodmized car states to choose. */
     private static List<int> mRandCarsChoose = new List<int>();
     /** Ranodmized client indexes. */
@@ -328,7 +328,7 @@ public class Order
     public bool CheckFinished()
     {
         bool finished = true;
-        bool detached = true;
+        bool attached = true;
 
         foreach (OrderUnit ou in mUnits)
         {
@@ -342,11 +342,11 @@ public class Order
         {
             if (!u.mAttached)
             {
-                detached = false;
+                attached = false;
             }
         }
 
-        return (finished && detached) ? true : false;
+        return finished && attached;
     }
 
     public bool CheckGroupFinished(UnitState type)
@@ -374,7 +374,7 @@ public class Order
         GetServices(ServiceData.mDashboard);
 
         // In about 60% of orders, units flagged as not very often are left out of the pool.
-        bool notVeryOften = (Random.Range(0f, 1f) > 0.4f) ? true : false;
+        bool notVeryOften = Random.Range(0f, 1f) > 0.4f;
 
         // The target is 2 up to the pool size plus 1, so it can exceed the number of services; the
         // loop also stops once the pool is empty. A service whose car has no matching units at the
@@ -585,7 +585,7 @@ public class Order
     {
         mRandCarsChoose.Clear();
 
-        for (int i = 0; i < 6; i++)
+        for (int i = 0; i < (int)CarState.Count; i++)
         {
             mRandCars[i] = 0;
         }
@@ -606,7 +606,7 @@ public class Order
             }
         }
 
-        for (int i = 0; i < 6; i++)
+        for (int i = 0; i < (int)CarState.Count; i++)
         {
             if (mRandCars[i] == 0)
             {
@@ -623,7 +623,7 @@ public class Order
         // Starting from car 0 without a licence check keeps it as the result whenever no other car
         // has a lower count.
         int value = mRandCars[0];
-        for (int i = 1; i < 6; i++)
+        for (int i = 1; i < (int)CarState.Count; i++)
         {
             if (mRandCars[i] != -1 && mRandCars[i] < value)
             {

@@ -24,7 +24,7 @@ public class ServiceData
 	/// Lowest unit level that offers this service on each of cars 0 to 5; 0 means no unit on that
 	/// car offers it, or the car has no data.
 	/// </summary>
-	public int[] mLevel = new int[6];
+	public int[] mLevel = new int[(int)CarState.Count];
 	
 	public ServiceData (UnitState type, TranslateState translate, string code, char tag)
 	{
@@ -42,7 +42,7 @@ public class ServiceData
 		mCode = code;
 		mTag = tag;
 		
-		for (int i = 0; i < 6; i++) {
+		for (int i = 0; i < (int)CarState.Count; i++) {
 			mLevel [i] = GetUnitMinLevel ((CarState)i);
 		}
 	}

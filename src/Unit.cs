@@ -257,7 +257,7 @@ public class Unit : MonoBehaviour
 
 	public void SetAttached()
     {
-		enabled = (mSelected) ? true : false;
+		enabled = mSelected;
 		transform.localPosition = mPosition;
 		SetVisibility(true);
 		SetCollider(true);
@@ -296,18 +296,18 @@ public class Unit : MonoBehaviour
 	/// </summary>
 	public Unit GetFirstNeedAttached()
     {
-        foreach (Unit child in mParents)
+        foreach (Unit parent in mParents)
         {
-			if (!child.mAttached && child.mCanBeAttached)
-				return child;
+			if (!parent.mAttached && parent.mCanBeAttached)
+				return parent;
         }
 
-		Unit tmp = null;
-		foreach (Unit child in mParents)
+		Unit found = null;
+		foreach (Unit parent in mParents)
         {
-			tmp = child.GetFirstNeedAttached();
-			if (tmp != null)
-				return tmp;
+			found = parent.GetFirstNeedAttached();
+			if (found != null)
+				return found;
 		}
 
 		return null;
@@ -341,12 +341,12 @@ public class Unit : MonoBehaviour
 				return child;
 		}
 
-		Unit tmp = null;
+		Unit found = null;
         foreach (Unit child in mChilds)
         {
-			tmp = child.GetFirstNeedDetached();
-			if (tmp != null)
-				return tmp;
+			found = child.GetFirstNeedDetached();
+			if (found != null)
+				return found;
         }
 
 		return null;
@@ -607,7 +607,7 @@ public class Unit : MonoBehaviour
         {
 			unitObject.SetBase();
 			// Reflection is turned off when quality is 0.
-			unitObject.SetReflection(Player.mQuality == 0 ? false : true, this);
+			unitObject.SetReflection(Player.mQuality != 0, this);
 
 			if (mData.mType == UnitState.Window)
             {
@@ -719,8 +719,8 @@ public class Unit : MonoBehaviour
     {
 		// Loads the replacement prefab only to copy its mesh and material, then destroys the
 		// temporary instance.
-		GameObject tmp = (GameObject)Resources.Load("Parts/" + Player.mCar.mOrder.mCar + "/" + data.mPart);
-		GameObject element = Instantiate(tmp);
+		GameObject prefab = (GameObject)Resources.Load("Parts/" + Player.mCar.mOrder.mCar + "/" + data.mPart);
+		GameObject element = Instantiate(prefab);
 		GetComponent<MeshFilter>().mesh = element.GetComponent<MeshFilter>().mesh;
 		foreach (UnitObject unitObject in mObjects)
         {
@@ -794,7 +794,6 @@ public class UnitData
 	private void Set(string name, string detachDir, string detached, string services, int level, int price, WrenchState wrench, string code, TranslateState unitName, string icon)
 	{
         string[] values = null;
-		string tmp = null;
         // An optional ":suffix" sets the repair group. The rest must have at least three '_'
         // parts, otherwise indexing throws; the first letter of the second part picks the type and
         // points.
@@ -806,11 +805,11 @@ public class UnitData
         }
 		values = name.Split('_');
 		mGroup = values[1];
-		tmp = name = values[2];
+		name = values[2];
 		mName = values[0] + "_" + mGroup + "_" + name;
 		mPart = values[0] + "_" + mGroup + "_" + name;
-		mPartGroup = values[0] + "_" + mGroup + "_" + tmp;
-        mNotVeryOften = name.IndexOf("Klocek") == -1 && name.IndexOf("Tarcza") == -1 ? false : true;
+		mPartGroup = values[0] + "_" + mGroup + "_" + name;
+        mNotVeryOften = name.IndexOf("Klocek") != -1 || name.IndexOf("Tarcza") != -1;
 		mDetachDir = detachDir;
 		// Empty entries are dropped, so "a||b" gives two names and an empty string gives none.
 		mDetached = detached.Split(new char[] { '|' }, StringSplitOptions.RemoveEmptyEntries);

@@ -11,11 +11,11 @@ public class UnitDataSort : IComparer<UnitData>
 
     public int Compare(UnitData x, UnitData y)
     {
-        int number = x.mLevel.CompareTo(y.mLevel);
+        int byLevel = x.mLevel.CompareTo(y.mLevel);
 
-        if (number != 0)
+        if (byLevel != 0)
         {
-            return number;
+            return byLevel;
         }
         else
         {
