@@ -28,9 +28,9 @@ public class PoolManager
 		return Create (mOrderItem, Content.mPrefabOrderItem, parent);
 	}
 
-	public static void DestroyOrderItem (GameObject prefab)
+	public static void DestroyOrderItem (GameObject item)
 	{
-		Destroy (mOrderItem, prefab);
+		Destroy (mOrderItem, item);
 	}
 
 	public static GameObject CreateAuctionItem (Transform parent)
@@ -38,9 +38,9 @@ public class PoolManager
 		return Create (mAuctionItem, Content.mPrefabAuctionItem, parent);
 	}
 
-	public static void DestroyAuctionItem (GameObject prefab)
+	public static void DestroyAuctionItem (GameObject item)
 	{
-		Destroy (mAuctionItem, prefab);
+		Destroy (mAuctionItem, item);
 	}
 
 	public static GameObject CreateTaskItem (Transform parent)
@@ -48,9 +48,9 @@ public class PoolManager
 		return Create (mTaskItem, Content.mPrefabTaskItem, parent);
 	}
 
-	public static void DestroyTaskItem (GameObject prefab)
+	public static void DestroyTaskItem (GameObject item)
 	{
-		Destroy (mTaskItem, prefab);
+		Destroy (mTaskItem, item);
 	}
 
 	public static GameObject CreateParkingItem (Transform parent)
@@ -58,9 +58,9 @@ public class PoolManager
 		return Create (mParkingItem, Content.mPrefabParkingItem, parent);
 	}
 
-	public static void DestroyParkingItem (GameObject prefab)
+	public static void DestroyParkingItem (GameObject item)
 	{
-		Destroy (mParkingItem, prefab);
+		Destroy (mParkingItem, item);
 	}
 
 	public static GameObject CreateServiceItem (Transform parent)
@@ -68,9 +68,9 @@ public class PoolManager
 		return Create (mServiceItem, Content.mPrefabServiceItem, parent);
 	}
 
-	public static void DestroyServiceItem (GameObject prefab)
+	public static void DestroyServiceItem (GameObject item)
 	{
-		Destroy (mServiceItem, prefab);
+		Destroy (mServiceItem, item);
 	}
 
 	public static GameObject CreateCar (GameObject prefab, Transform parent, string name)
@@ -78,9 +78,9 @@ public class PoolManager
 		return Create (mCar, prefab, parent, name);
 	}
 
-	public static void DestroyCar (GameObject prefab)
+	public static void DestroyCar (GameObject car)
 	{
-		Destroy (mCar, prefab);
+		Destroy (mCar, car);
 	}
 
 	/// <summary>
@@ -92,9 +92,9 @@ public class PoolManager
 		return Create (mCar, prefab, parent, name);
 	}
 
-	public static void DestroyCarUI (GameObject prefab)
+	public static void DestroyCarUI (GameObject car)
 	{
-		Destroy (mCar, prefab);
+		Destroy (mCar, car);
 	}
 
 	public static GameObject CreateShopItem (GameObject prefab, Transform parent)
@@ -102,9 +102,9 @@ public class PoolManager
 		return Create (mShopItem, prefab, parent);
 	}
 
-	public static void DestroyShopItem (GameObject prefab)
+	public static void DestroyShopItem (GameObject item)
 	{
-		Destroy (mShopItem, prefab);
+		Destroy (mShopItem, item);
 	}
 
 	public static GameObject CreateFacebookItem (Transform parent)
@@ -112,9 +112,9 @@ public class PoolManager
 		return Create (mFacebookItem, Content.mPrefabFacebookItem, parent);
 	}
 
-	public static void DestroyFacebookItem (GameObject prefab)
+	public static void DestroyFacebookItem (GameObject item)
 	{
-		Destroy (mFacebookItem, prefab);
+		Destroy (mFacebookItem, item);
 	}
 
 	public static GameObject CreateLevelItem (Transform parent)
@@ -122,9 +122,9 @@ public class PoolManager
 		return Create (mLevelItem, Content.mPrefabLevelItem, parent);
 	}
 
-	public static void DestroyLevelItem (GameObject prefab)
+	public static void DestroyLevelItem (GameObject item)
 	{
-		Destroy (mLevelItem, prefab);
+		Destroy (mLevelItem, item);
 	}
 
 	public static GameObject CreateChooseItem (Transform parent)
@@ -132,9 +132,9 @@ public class PoolManager
 		return Create (mChooseItem, Content.mPrefabChooseItem, parent);
 	}
 
-	public static void DestroyChooseItem (GameObject prefab)
+	public static void DestroyChooseItem (GameObject item)
 	{
-		Destroy (mChooseItem, prefab);
+		Destroy (mChooseItem, item);
 	}
 
 	public static GameObject CreateUnitItem (Transform parent)
@@ -142,9 +142,9 @@ public class PoolManager
 		return Create (mUnitItem, Content.mPrefabUnitItem, parent);
 	}
 
-	public static void DestroyUnitItem (GameObject prefab)
+	public static void DestroyUnitItem (GameObject item)
 	{
-		Destroy (mUnitItem, prefab);
+		Destroy (mUnitItem, item);
 	}
 
 	public static GameObject CreateDetachedItem (Transform parent)
@@ -152,9 +152,9 @@ public class PoolManager
 		return Create (mDetachedItem, Content.mPrefabDetachedItem, parent);
 	}
 	
-	public static void DestroyDetachedItem (GameObject prefab)
+	public static void DestroyDetachedItem (GameObject item)
 	{
-		Destroy (mDetachedItem, prefab);
+		Destroy (mDetachedItem, item);
 	}
 
 	/// <summary>

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 /// <summary>
 /// One order card in the orders list. It shows an order's car, client, pay and needed repairs, and
-/// counts down the order's available time while mTiminig is set.
+/// counts down the order's available time while mTiming is set.
 /// </summary>
 public class OrderItem: MonoBehaviour
 {
@@ -34,7 +34,7 @@ public class OrderItem: MonoBehaviour
 	/// Cleared while the order is open in the start panel or shown as a tutorial card, so its time
 	/// stands still. OrderCancel sets it again.
 	/// </summary>
-	private bool 		mTiminig = true;
+	private bool 		mTiming = true;
 		
 	void Awake()
 	{
@@ -111,7 +111,7 @@ public class OrderItem: MonoBehaviour
 		SetBackground();
 		
 		// Every Set call restarts the countdown, even on a card that was paused.
-		mTiminig 			= true;
+		mTiming 			= true;
 	}
 	
 	/// <summary>
@@ -145,7 +145,7 @@ public class OrderItem: MonoBehaviour
 		
 		SetBackground();
 		
-		mTiminig = false;
+		mTiming = false;
 	}
 	
 	public void SetBackground()
@@ -177,16 +177,16 @@ public class OrderItem: MonoBehaviour
 	/// </summary>
 	public bool UpdateTime()
 	{
-		if ( mTiminig ) mOrder.mAvailableTime--;
+		if ( mTiming ) mOrder.mAvailableTime--;
 		mTime.text = Helper.ToMinutesTime( mOrder.mAvailableTime );
-		return mOrder.mAvailableTime > 0 ? true : false;
+		return mOrder.mAvailableTime > 0;
 	}
 	
 	public void OnClick()
 	{
 		// Pauses the countdown while the player decides. The accept or cancel callback decides
 		// what happens next.
-		mTiminig 		= false;
+		mTiming 		= false;
 		mOrder.mNew 	= false;
 		
 		SetBackground();
@@ -232,7 +232,7 @@ public class OrderItem: MonoBehaviour
 	
 	public void OrderCancel()
 	{
-		mTiminig = true; // reset timer
+		mTiming = true; // reset timer
 	}
 	
 	/// <summary>
