@@ -75,7 +75,7 @@ public class BusDoor : MonoBehaviour
             mMoving = false;
             return;
         }
-        Vector3 startPos = mPart2.parent.TransformPoint(mOriginPosition) + new Vector3(mPositionOffset.x, mPositionOffset.y, mPositionOffset.z);
+        Vector3 startPos = mPart2.parent.TransformPoint(mOriginPosition) + mPositionOffset;
 
         mAngle += Time.deltaTime * mSpeed;
         // The angle is clamped so the equality check at the top can end the motion.

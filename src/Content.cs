@@ -108,17 +108,17 @@ public class Content : MonoBehaviour
 	/// </summary>
 	public static void IsUnitUI (string name)
 	{
-		foreach(Sprite i in mUnits)
+		foreach(Sprite unit in mUnits)
 		{
 			// Any name containing "Komputer" or "Klimatyzacja" matches the first sprite with the
 			// same word, so variants share one icon.
-			if(name.Contains("Komputer") && i.name.Contains ("Komputer"))
+			if(name.Contains("Komputer") && unit.name.Contains ("Komputer"))
 				return;
 			
-			if(name.Contains("Klimatyzacja") && i.name.Contains ("Klimatyzacja"))
+			if(name.Contains("Klimatyzacja") && unit.name.Contains ("Klimatyzacja"))
 				return;
 			
-			if(i.name==name)
+			if(unit.name==name)
 				return;
 		}
 			

@@ -106,7 +106,7 @@ public class DataItem
 		if(index>=mData.Length)
 			return false;
 			
-		return mData[index]=="1"?true:false;
+		return mData[index]=="1";
 	}
 	
 	public void GetValues (int [] values)

@@ -47,7 +47,7 @@ public static class GameInput
         {
             // A touch is held while it is moving or stationary. The Began frame is reported by
             // GetDown instead.
-            return Input.touchCount > 0 && (Input.GetTouch(0).phase == TouchPhase.Moved || Input.GetTouch(0).phase  == TouchPhase.Stationary) ? true : false;
+            return Input.touchCount > 0 && (Input.GetTouch(0).phase == TouchPhase.Moved || Input.GetTouch(0).phase  == TouchPhase.Stationary);
         }
         else
         {
@@ -59,7 +59,7 @@ public static class GameInput
     {
         if (Application.isMobilePlatform)
         {
-            return Input.touchCount > 0 && Input.GetTouch(0).phase == TouchPhase.Began ? true : false;
+            return Input.touchCount > 0 && Input.GetTouch(0).phase == TouchPhase.Began;
         }
         else
         {
@@ -80,7 +80,7 @@ public static class GameInput
 
             Touch touch = Input.GetTouch(0);
 
-            return (touch.phase == TouchPhase.Ended || touch.phase == TouchPhase.Canceled) ? true : false;
+            return touch.phase == TouchPhase.Ended || touch.phase == TouchPhase.Canceled;
         }
         else
         {
@@ -99,7 +99,7 @@ public static class GameInput
 
             Touch touch = Input.GetTouch(0);
             // A cancelled touch is not treated as over UI, so its release still reaches the game.
-            return ((touch.phase != TouchPhase.Canceled && EventSystem.current.IsPointerOverGameObject(touch.fingerId))) ? true : false;
+            return touch.phase != TouchPhase.Canceled && EventSystem.current.IsPointerOverGameObject(touch.fingerId);
         }
         else
         {
@@ -115,18 +115,18 @@ public static class GameInput
             // while a touch is down.
             Touch touch = Input.GetTouch(0);
 
-            return (Mathf.Abs(touch.deltaPosition.x) > FLOATZERO || Mathf.Abs(touch.deltaPosition.y) > FLOATZERO) ? true : false;
+            return Mathf.Abs(touch.deltaPosition.x) > FLOATZERO || Mathf.Abs(touch.deltaPosition.y) > FLOATZERO;
         }
         else
         {
-            bool position = (Mathf.Abs(mLastPosition.x - Input.mousePosition.x) > FLOATZERO || 
-		            Mathf.Abs(mLastPosition.y - Input.mousePosition.y) > FLOATZERO) ? true : false;
+            bool moved = Mathf.Abs(mLastPosition.x - Input.mousePosition.x) > FLOATZERO || 
+		            Mathf.Abs(mLastPosition.y - Input.mousePosition.y) > FLOATZERO;
 
             // On desktop the last mouse position is stored on every call. The check therefore
             // compares against the previous call, not the previous frame.
             mLastPosition = Input.mousePosition;
 
-            return position;
+            return moved;
         }
     }
 
@@ -134,17 +134,17 @@ public static class GameInput
     {
         // The object's current screen depth is kept, so the drag stays in a plane parallel to the
         // screen.
-        Vector3 v3 = Camera.main.WorldToScreenPoint(objToDrag.position);
+        Vector3 screenPoint = Camera.main.WorldToScreenPoint(objToDrag.position);
 
         if (Application.isMobilePlatform)
         {
             Touch touch = Input.GetTouch(0);
             
-            return Camera.main.ScreenToWorldPoint(new Vector3(touch.position.x, touch.position.y, v3.z));
+            return Camera.main.ScreenToWorldPoint(new Vector3(touch.position.x, touch.position.y, screenPoint.z));
         }
         else
         {
-            return Camera.main.ScreenToWorldPoint(new Vector3(Input.mousePosition.x, Input.mousePosition.y, v3.z));
+            return Camera.main.ScreenToWorldPoint(new Vector3(Input.mousePosition.x, Input.mousePosition.y, screenPoint.z));
         }
     }    
 

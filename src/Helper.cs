@@ -61,7 +61,7 @@ public class Helper
 
     public static string ToNumber(int number)
     {
-        bool sign = number >= 0 ? true : false;
+        bool positive = number >= 0;
 
         string value = Mathf.Abs(number).ToString();
 
@@ -72,7 +72,7 @@ public class Helper
             value = value.Insert(value.Length - i, ".");
         }
         
-        return sign ? value : "-" + value;
+        return positive ? value : "-" + value;
     }
 
     public static string ToCash(int cash)
@@ -120,9 +120,9 @@ public class Helper
     {
         int count = 0;
 
-        Vector3 v3 = GetGlobalCenter(group.transform, ref  count);
+        Vector3 sum = GetGlobalCenter(group.transform, ref  count);
 
-        return v3 / count;
+        return sum / count;
     }
 
     static Vector3 GetGlobalCenter(Transform transform, ref int count)
@@ -169,19 +169,19 @@ public class Helper
 
     public static int RoundMultipleIntNoZero(int value, int multiple)
     {
-        int a = (value / multiple) * multiple;
+        int rounded = (value / multiple) * multiple;
 
         // A result of zero or less becomes one multiple. For example, 7 with multiple 10 gives 10.
-        return a > 0 ? a : multiple;
+        return rounded > 0 ? rounded : multiple;
     }
 
     public static bool IsEditor ()
     {
-        return Application.platform == RuntimePlatform.WindowsEditor || Application.platform == RuntimePlatform.OSXEditor ? true : false;
+        return Application.platform == RuntimePlatform.WindowsEditor || Application.platform == RuntimePlatform.OSXEditor;
     }
 
     public static bool IsDesktop()
     {
-        return Application.platform == RuntimePlatform.WindowsPlayer || Application.platform == RuntimePlatform.OSXPlayer ? true : false;
+        return Application.platform == RuntimePlatform.WindowsPlayer || Application.platform == RuntimePlatform.OSXPlayer;
     }
 }

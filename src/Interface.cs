@@ -199,7 +199,7 @@ public class Interface : MonoBehaviour
     /// <summary>
     /// White at 20% alpha, used to grey out a button and its icon.
     /// </summary>
-    public static Color mColorDesabled = new Color(1, 1, 1, 0.2f);
+    public static Color mColorDisabled = new Color(1, 1, 1, 0.2f);
 
     /// <summary>
     /// Sets interactable and tint together so a button never looks enabled while it is disabled.
@@ -207,8 +207,8 @@ public class Interface : MonoBehaviour
     public static void SetButton(Button button, Image icon, bool state)
     {
         button.interactable = state;
-        button.image.color = state ? Color.white : mColorDesabled;
-        icon.color = state ? Color.white : mColorDesabled;
+        button.image.color = state ? Color.white : mColorDisabled;
+        icon.color = state ? Color.white : mColorDisabled;
     }
 
     /// <summary>

@@ -34,15 +34,15 @@ public class Loading : MonoBehaviour
 	// Update is called once per frame
 	private void Update () 
 	{
-		float p = this.mAsync.progress * 100;
+		float progress = this.mAsync.progress * 100;
 
 		// Async progress stops at 0.9 until the scene activates, so it is scaled up to reach 100.
 		// For example 0.45 becomes 45 / 0.9 = 50%.
-		float g = p / 0.9f;
+		float scaled = progress / 0.9f;
 
-		int i = Mathf.CeilToInt(g);
-		i = Mathf.Clamp(i, 0, 100);
+		int percent = Mathf.CeilToInt(scaled);
+		percent = Mathf.Clamp(percent, 0, 100);
 
-		this.ValueText.text = i + "%";
+		this.ValueText.text = percent + "%";
 	}
 }

@@ -56,7 +56,7 @@ public class WorkshopTools
 
 		if (shown != null) Object.Destroy(shown);
 
-		GameObject lObject = (GameObject)Object.Instantiate(lPrefab);
+		GameObject lObject = Object.Instantiate(lPrefab);
 		lObject.name = lTool.mData.mCode;
 		lObject.transform.SetParent(lPlace, false);
 		lObject.transform.localPosition = Vector3.zero;
