@@ -760,7 +760,7 @@ public class Car : MonoBehaviour
 			Renderer lRenderer = lNeutral.GetComponent<Renderer>();
 			// Materials with "Reklamy" in their name keep their shader and values.
 			if (lRenderer.material.name.Contains("Reklamy")) continue;
-			lNeutral.GetComponent<Renderer>().material.shader = reflection ? Shader.Find("Legacy Shaders/Reflective/Specular") : Shader.Find("Legacy Shaders/Diffuse");
+			lRenderer.material.shader = reflection ? Shader.Find("Legacy Shaders/Reflective/Specular") : Shader.Find("Legacy Shaders/Diffuse");
 			// These properties are set whichever shader is chosen. The diffuse shader just does
 			// not use the cube and reflection ones.
 			lRenderer.material.SetTexture("_Cube", Content.mReflection);

@@ -94,7 +94,7 @@ public class Helper
     public static int ToCoinsValCeil(int cash)
     {
         // This rounds up, so any remainder costs a whole coin. For example, 101 gives 2.
-        return Mathf.CeilToInt((float)cash / 100f);
+        return Mathf.CeilToInt(cash / 100f);
     }
 
     public static string AddCoinSymbolPrefix (string text)

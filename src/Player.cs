@@ -306,7 +306,7 @@ public class Player
 		if (mPointsLevelUp >= mPointsLevelUpStep) {
 			mLevel++;
 
-			mPointsLevelUp = 0 + (mPointsLevelUp - mPointsLevelUpStep);
+			mPointsLevelUp -= mPointsLevelUpStep;
 			mPointsLevelUpStep = mLevel * mLevelStep;
 
 			Player.mInfoLevel = true;
