@@ -625,7 +625,7 @@ public class Tutorial : MonoBehaviour
         {
             // GetReplaceItem also leaves only the matching wheel entries clickable in the replace
             // list.
-            var item = GetReplaceItem();
+            GetReplaceItem();
             Interface.mPanelTutorial.SetInfo(TranslateState.TutorialChooseWheel, TranslateState.Continue);
             Interface.mPanelTutorial.Show();
             // Turning off the Button component stops clicks without the greyed-out look that
@@ -639,7 +639,7 @@ public class Tutorial : MonoBehaviour
         // CHOOSE WHEEL INFO
         if (mNextState == TutorialState.ChooseWheelInfo2)
         {
-            var item = GetReplaceItem();
+            GetReplaceItem();
             Interface.mPanelTutorial.SetInfo(TranslateState.TutorialChooseWheel2, TranslateState.Continue);
             Interface.mPanelTutorial.Show();
             Interface.mPanelReplace.transform.Find("Cancel").GetComponent<Button>().enabled = false;
@@ -876,14 +876,14 @@ public class Tutorial : MonoBehaviour
     /// </summary>
     public static Transform GetReplaceItem()
     {
-        Transform n = null;
+        Transform last = null;
 
         foreach (UnitItem item in Interface.mPanelReplace.mItems)
         {
             if (item.mUnitData.mPartGroup.Contains("KoloZewnetrzne"))
             {
                 item.GetComponent<Button>().interactable = true;
-                n = item.transform;
+                last = item.transform;
             }
             else
             {
@@ -891,7 +891,7 @@ public class Tutorial : MonoBehaviour
             }
         }
 
-        return n;
+        return last;
     }
 
     public static void PanelService(bool btnCoins, bool wheel)
