@@ -166,9 +166,9 @@ public class AirConditioning : MonoBehaviour {
 		}
 		
 		// The last bacterium that contains the tip's lower bound is the one cleaned.
-		foreach (Collider a in mDirt) {
-			if (a.bounds.Contains (mTip.bounds.min)) {
-				mCleanedDirt = a;
+		foreach (Collider dirt in mDirt) {
+			if (dirt.bounds.Contains (mTip.bounds.min)) {
+				mCleanedDirt = dirt;
 			}
 		}
 		

@@ -179,8 +179,8 @@ public class ComputerGame : MonoBehaviour
 				Vector3 pos = GameInput.GetDragPosition (mSelectedSlider);
 				// The 0.015 offset shifts the drag point; for example a drag at y = -0.05 gives
 				// -0.035, inside the clamp range of -0.043 to 0.027.
-				float z = Mathf.Clamp(pos.y+0.015f, minSlider, maxSlider);
-				mSelectedSlider.localPosition=new Vector3(mSelectedSlider.localPosition.x,z,mSelectedSlider.localPosition.z);
+				float y = Mathf.Clamp(pos.y+0.015f, minSlider, maxSlider);
+				mSelectedSlider.localPosition=new Vector3(mSelectedSlider.localPosition.x,y,mSelectedSlider.localPosition.z);
 			}
 		}
 		else if(GameInput.GetUp() && mSelectedSlider!=null)

@@ -57,10 +57,10 @@ public class FanBeltGame : MonoBehaviour
             {
                 child.gameObject.SetActive(true);
 
-                Transform g = child.Find(child.name);
+                Transform inner = child.Find(child.name);
 
-                mRollsHandler = g.Find("Rolki");
-                mAxesHandler = g.Find("Os");
+                mRollsHandler = inner.Find("Rolki");
+                mAxesHandler = inner.Find("Os");
             }
             else
             {

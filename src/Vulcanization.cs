@@ -72,11 +72,11 @@ public class Vulcanization : MonoBehaviour {
         }
         // The wheel model is picked by the order's car name ("Kolo" plus the car). Only the
         // matching child is activated in both views.
-        Transform test = WheelUp.Find("Kolo" + Player.mCar.mOrder.mCar.ToString());
-        Tire = test.Find("Tire");
+        Transform wheel = WheelUp.Find("Kolo" + Player.mCar.mOrder.mCar.ToString());
+        Tire = wheel.Find("Tire");
         mTirePosition = Tire.transform.localPosition;
         foreach (Transform child in WheelUp) {
-            if (child.name == test.name) {
+            if (child.name == wheel.name) {
                 child.gameObject.SetActive(true);
                 // The top view uses a transparent shader so that the state 1 and 2 alpha fades
                 // show; the side view stays opaque.
@@ -86,7 +86,7 @@ public class Vulcanization : MonoBehaviour {
             }
         }
         foreach (Transform child in WheelSide) {
-            if (child.name == test.name) {
+            if (child.name == wheel.name) {
                 child.gameObject.SetActive(true);
                 SetTireShader(child.Find("Tire").GetComponent<Renderer>(), false);
             } else {
