@@ -239,7 +239,7 @@ public class PanelDetached : Panel
         // Marked active before repair starts so the repair flow can return to this panel.
         Interface.mActivePanel = this;
         Audio.PlayOneTime(SoundType.Tap);
-        UnitRepair.mBody.Set(mSelected.mUnit);
+        UnitRepair.mInstance.Set(mSelected.mUnit);
     }
 
     public override void Show()

@@ -3,10 +3,10 @@ using UnityEngine;
 
 /// <summary>
 /// Drives the rub or tap repair mini-game for one damaged part. Awake registers the single instance
-/// in mBody and Player.mUnitRepair, so the last one to wake is the one in use.
+/// in mInstance and Player.mUnitRepair, so the last one to wake is the one in use.
 /// </summary>
 public class UnitRepair : MonoBehaviour {
-    public static UnitRepair mBody = null;
+    public static UnitRepair mInstance = null;
 
     [System.NonSerialized]
     public bool mCanUse = true;
@@ -36,7 +36,7 @@ public class UnitRepair : MonoBehaviour {
     int mStartStatus;
 
     void Awake() {
-        mBody = this;
+        mInstance = this;
         mCameraPivot = transform.Find("CameraPivot");
         mParts = transform.Find("Parts");
         Player.mUnitRepair = this;
@@ -47,7 +47,7 @@ public class UnitRepair : MonoBehaviour {
     }
     public void SetGroups() {
         // Loads the part prefabs for the first six CarState values, cast from 0 to 5.
-        for (int i = 0; i < 6; i++) {
+        for (int i = 0; i < (int)CarState.Count; i++) {
             InitUnits((CarState)i);
         }
     }
