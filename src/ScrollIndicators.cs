@@ -41,14 +41,14 @@ public class ScrollIndicators : MonoBehaviour
 	void Update () 
 	{
 		//? Get scroll data
-		float mPosition				= mScroll.horizontalNormalizedPosition;
+		float position				= mScroll.horizontalNormalizedPosition;
 
 		//? Calc timers
 		mLeftTimer					+= Time.deltaTime / mFadeTime;
 
 		// Show above 0.01 but hide only at 0. Between the two the arrow keeps its state, so small
 		// jitter near the edge does not make it flicker.
-		if (mPosition > 0.01f && mLeftVisible == false)
+		if (position > 0.01f && mLeftVisible == false)
 		{
 			//? Show
 			mLeftVisible			= true;
@@ -56,7 +56,7 @@ public class ScrollIndicators : MonoBehaviour
 			// target once the timer hits 1.
 			mLeftTimer				= 0.0f;
 		}
-		else if (mPosition <= 0.0f && mLeftVisible == true)
+		else if (position <= 0.0f && mLeftVisible == true)
 		{
 			//? Hide
 			mLeftVisible			= false;
@@ -79,13 +79,13 @@ public class ScrollIndicators : MonoBehaviour
 		mRightTimer					+= Time.deltaTime / mFadeTime;
 
 		// Mirrors the left arrow: show below 0.99, hide only at 1.
-		if (mPosition < 0.99f && mRightVisible == false)
+		if (position < 0.99f && mRightVisible == false)
 		{
 			//? Show
 			mRightVisible			= true;
 			mRightTimer				= 0.0f;
 		}
-		else if (mPosition >= 1.0f && mRightVisible == true)
+		else if (position >= 1.0f && mRightVisible == true)
 		{
 			//? Hide
 			mRightVisible			= false;
