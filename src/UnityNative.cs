@@ -31,7 +31,7 @@ public class UnityNative : MonoBehaviour
     /// then.
     /// </summary>
     public static string mInternalPath = string.Empty;
-    public static string mExternalmPath = string.Empty;
+    public static string mExternalPath = string.Empty;
 
     /// <summary>
     /// Set true only by onAd on "InterstitialLoaded" and cleared by each show call, so at most one
@@ -154,7 +154,7 @@ public class UnityNative : MonoBehaviour
 
     public static bool IsRankConnected()
     {
-        return (mRankConnection == RankConnectionState.Connected) ? true : false;
+        return mRankConnection == RankConnectionState.Connected;
     }
     #endregion
 
@@ -324,7 +324,7 @@ public class UnityNative : MonoBehaviour
 
     private void onExternalPath(string path)
     {
-        mExternalmPath = path;
+        mExternalPath = path;
     }
 
     private void onAd(string data)
