@@ -26,8 +26,8 @@ public class Audio {
 		}
 		mInit = true;
 		
-		// This loads the first 11 SoundType values, so the enum order must match the list index.
-		for (int i = 0; i < 11; i++) {
+		// This loads every SoundType value before Count, so the enum order must match the list index.
+		for (int i = 0; i < (int)SoundType.Count; i++) {
 			mSounds.Add (Content.GetAudio ((SoundType)i));
 		}
 	}
