@@ -25,32 +25,30 @@ public class PanelShopChassis : PanelMain
 	public void Set()
 	{
 		GameObject original = (GameObject)Resources.Load("Prefabs/UI/ShopItemChassis");
-		int num = -160;
-		int num2 = -80;
-		int num3 = 90;
+		int x = -160;
+		int y = -80;
+		int width = 90;
 		for (int i = 0; i < 36; i++)
 		{
-			GameObject gameObject = (GameObject)Object.Instantiate(original, Vector3.zero, Quaternion.identity);
-			RectTransform component = gameObject.GetComponent<RectTransform>();
-			component.SetParent(mItems.transform);
-			component.localScale = Vector3.one;
+			RectTransform item = Object.Instantiate(original, Vector3.zero, Quaternion.identity).GetComponent<RectTransform>();
+			item.SetParent(mItems.transform);
+			item.localScale = Vector3.one;
 			// The width grows by 210 per column, so 12 columns give 90 + 12*210 = 2610.
 			mItems.sizeDelta = Vector2.zero;
-			mItems.sizeDelta = new Vector2(num3, mItems.sizeDelta.y);
+			mItems.sizeDelta = new Vector2(width, mItems.sizeDelta.y);
 			// Every third item starts a new column 210 to the right at y -80; the next two sit 130
 			// lower each, at -210 and -340.
-			int num4 = i % 3;
-			if (num4 == 0)
+			if (i % 3 == 0)
 			{
-				num += 210;
-				num2 = -80;
-				component.anchoredPosition = new Vector3(num, num2, 0f);
-				num3 += 210;
+				x += 210;
+				y = -80;
+				item.anchoredPosition = new Vector3(x, y, 0f);
+				width += 210;
 			}
 			else
 			{
-				num2 -= 130;
-				component.anchoredPosition = new Vector3(num, num2, 0f);
+				y -= 130;
+				item.anchoredPosition = new Vector3(x, y, 0f);
 			}
 		}
 	}
