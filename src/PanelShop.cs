@@ -23,9 +23,9 @@ public class PanelShop : PanelMain
 	{
 		base.Start();
 		// Items are added only in Start, once per panel, in CarData.mList order.
-		foreach (CarData mList in CarData.mList)
+		foreach (CarData car in CarData.mList)
 		{
-			Add(mList);
+			Add(car);
 		}
 	}
 
@@ -43,10 +43,10 @@ public class PanelShop : PanelMain
 
 	public void Add(CarData car)
 	{
-		GameObject gameObject = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("Prefabs/UI/ShopGroupItem"));
-		gameObject.transform.SetParent(mItemsContent);
-		ShopGroupItem component = gameObject.GetComponent<ShopGroupItem>();
-		component.Set(car);
-		mItems.Add(component);
+		GameObject item = (GameObject)UnityEngine.Object.Instantiate(Resources.Load("Prefabs/UI/ShopGroupItem"));
+		item.transform.SetParent(mItemsContent);
+		ShopGroupItem group = item.GetComponent<ShopGroupItem>();
+		group.Set(car);
+		mItems.Add(group);
 	}
 }
