@@ -135,9 +135,9 @@ public class PanelService : PanelMain
 		// The bonus timer is shown only for daily repairs.
 		mBonusTime.gameObject.SetActive(mOrder.IsDailyRepair());
 		mBonusTimeCount.text = Helper.ToTime(mOrder.mTime);
-		foreach (ServiceData mService in mOrder.mServices)
+		foreach (ServiceData service in mOrder.mServices)
 		{
-			SetService(mService);
+			SetService(service);
 		}
 		if (mOrder.mType == OrderState.Client)
 		{
@@ -169,10 +169,10 @@ public class PanelService : PanelMain
 			{
 				PoolManager.DestroyCarUI(mCar.GetChild(0).gameObject);
 			}
-			RectTransform component = PoolManager.CreateCarUI(Content.GetItemUI("UI" + order.mCar).gameObject, mCar, "UI" + order.mCar).GetComponent<RectTransform>();
-			component.anchoredPosition = Vector2.zero;
-			component.localScale = Vector2.one;
-			component.transform.Find("Mask").GetComponent<Image>().color = order.mColor;
+			RectTransform car = PoolManager.CreateCarUI(Content.GetItemUI("UI" + order.mCar).gameObject, mCar, "UI" + order.mCar).GetComponent<RectTransform>();
+			car.anchoredPosition = Vector2.zero;
+			car.localScale = Vector2.one;
+			car.transform.Find("Mask").GetComponent<Image>().color = order.mColor;
 			mOthers.localPosition = new Vector2(130f, mOthers.localPosition.y);
 			mCondition.rectTransform.parent.localPosition = new Vector3(-190f, mCondition.rectTransform.parent.localPosition.y);
 			mPoints.text = mOrder.mPlayerPoints.ToString();
@@ -240,11 +240,11 @@ public class PanelService : PanelMain
 		mWindow.image.color = mColorNormal;
 		mLight.image.color = mColorNormal;
 		mDashboard.image.color = mColorNormal;
-		foreach (ServiceData mService in mOrder.mServices)
+		foreach (ServiceData service in mOrder.mServices)
 		{
-			if (mOrder.CheckGroupFinished(mService.mType))
+			if (mOrder.CheckGroupFinished(service.mType))
 			{
-				switch (mService.mType)
+				switch (service.mType)
 				{
 				case UnitState.Light:
 					mLight.image.color = mColorNormalGreen;
@@ -285,15 +285,15 @@ public class PanelService : PanelMain
 	/// </summary>
 	private int GetDetected()
 	{
-		int num = 0;
-		foreach (OrderUnit mUnit in mOrder.mUnits)
+		int count = 0;
+		foreach (OrderUnit unit in mOrder.mUnits)
 		{
-			if (!mUnit.mDetected)
+			if (!unit.mDetected)
 			{
-				num++;
+				count++;
 			}
 		}
-		return num;
+		return count;
 	}
 
 	private void SetCoinsCost()
@@ -308,14 +308,14 @@ public class PanelService : PanelMain
 	/// </summary>
 	private UnitState GetFirstGroup()
 	{
-		int num = 0;
-		while (num < 6)
+		int group = 0;
+		while (group < (int)UnitState.Count)
 		{
-			if (mOrder.mServices.Find((ServiceData s) => (int)s.mType == num) != null && !CheckFinished((UnitState)num))
+			if (mOrder.mServices.Find((ServiceData s) => (int)s.mType == group) != null && !CheckFinished((UnitState)group))
 			{
-				return (UnitState)num;
+				return (UnitState)group;
 			}
-			num++;
+			group++;
 		}
 		return UnitState.None;
 	}
@@ -325,21 +325,20 @@ public class PanelService : PanelMain
 	/// </summary>
 	public void AddUnits(UnitState type)
 	{
-		foreach (ServiceItem mItem in mItems)
+		foreach (ServiceItem item in mItems)
 		{
-			PoolManager.DestroyServiceItem(mItem.gameObject);
+			PoolManager.DestroyServiceItem(item.gameObject);
 		}
 		mItems.Clear();
-		foreach (OrderUnit mUnit in mOrder.mUnits)
+		foreach (OrderUnit unit in mOrder.mUnits)
 		{
-			if (mUnit.mType != type)
+			if (unit.mType != type)
 			{
 				continue;
 			}
-			GameObject gameObject = PoolManager.CreateServiceItem(mItemsContent);
-			ServiceItem component = gameObject.GetComponent<ServiceItem>();
-			component.Set(mUnit);
-			mItems.Add(component);
+			ServiceItem item = PoolManager.CreateServiceItem(mItemsContent).GetComponent<ServiceItem>();
+			item.Set(unit);
+			mItems.Add(item);
 		}
 		// The layout is forced to update first so the content width is current. For example,
 		// content 900 wide in a panel 600 wide is offset by (900-600)*0.5 = 150; content no wider
@@ -353,11 +352,11 @@ public class PanelService : PanelMain
 	/// </summary>
 	public void Set(OrderUnit unit, UnitData data)
 	{
-		foreach (ServiceItem mItem in mItems)
+		foreach (ServiceItem item in mItems)
 		{
-			if (mItem.mUnit == unit)
+			if (item.mUnit == unit)
 			{
-				mItem.Set(data);
+				item.Set(data);
 				break;
 			}
 		}
@@ -368,10 +367,10 @@ public class PanelService : PanelMain
 		base.Show();
 		PanelMain.mPanelSelected = this;
 		SelectChildPanelNoHome(this);
-		foreach (ServiceItem mItem in mItems)
+		foreach (ServiceItem item in mItems)
 		{
 			// Refreshes every item from its own unit so the list shows the current state.
-			mItem.Set(mItem.mUnit);
+			item.Set(item.mUnit);
 		}
 		mCondition.text = mOrder.GetConditionPercent();
 		SetFinished();
@@ -437,9 +436,9 @@ public class PanelService : PanelMain
 	/// </summary>
 	private void Select(UnitState type)
 	{
-		foreach (ServiceItem mItem in mItems)
+		foreach (ServiceItem item in mItems)
 		{
-			PoolManager.DestroyServiceItem(mItem.gameObject);
+			PoolManager.DestroyServiceItem(item.gameObject);
 		}
 		mItems.Clear();
 		mInfo.text = string.Empty;
@@ -456,11 +455,11 @@ public class PanelService : PanelMain
 		}
 		mSelectedButton = mServices.Find(type.ToString()).GetComponent<Button>();
 		SetColor(mSelectedButton, true);
-		foreach (ServiceData mService in mOrder.mServices)
+		foreach (ServiceData service in mOrder.mServices)
 		{
-			if (mService.mType == type)
+			if (service.mType == type)
 			{
-				mInfo.text = Localization.Get(mService.mTranslate);
+				mInfo.text = Localization.Get(service.mTranslate);
 				break;
 			}
 		}
