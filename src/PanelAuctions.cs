@@ -21,11 +21,11 @@ public class PanelAuctions : PanelMain
 	public void UpdateTime()
 	{
 		// Iterates backwards because Remove deletes entries from mItems during the loop.
-		for (int num = mItems.Count - 1; num >= 0; num--)
+		for (int i = mItems.Count - 1; i >= 0; i--)
 		{
-			if (!mItems[num].UpdateTime())
+			if (!mItems[i].UpdateTime())
 			{
-				Remove(mItems[num].mOrder);
+				Remove(mItems[i].mOrder);
 			}
 		}
 		// New auctions are generated only below 6 items, after the generation countdown reaches
@@ -46,19 +46,18 @@ public class PanelAuctions : PanelMain
 
 	public void Add(Order auction)
 	{
-		GameObject gameObject = PoolManager.CreateAuctionItem(mItemsContent);
-		AuctionItem component = gameObject.GetComponent<AuctionItem>();
-		component.Set(auction);
-		mItems.Add(component);
+		AuctionItem item = PoolManager.CreateAuctionItem(mItemsContent).GetComponent<AuctionItem>();
+		item.Set(auction);
+		mItems.Add(item);
 		// Moves the new item before the first existing item that stays available longer, keeping
 		// the list sorted by time.
 		for (int i = 0; i < mItems.Count; i++)
 		{
-			if (mItems[i].mOrder.mAvailableTime > component.mOrder.mAvailableTime)
+			if (mItems[i].mOrder.mAvailableTime > item.mOrder.mAvailableTime)
 			{
-				component.transform.SetSiblingIndex(i);
-				mItems.Remove(component);
-				mItems.Insert(i, component);
+				item.transform.SetSiblingIndex(i);
+				mItems.Remove(item);
+				mItems.Insert(i, item);
 				break;
 			}
 		}
@@ -67,14 +66,14 @@ public class PanelAuctions : PanelMain
 	public void Remove(Order order)
 	{
 		Order.mList.Remove(order);
-		foreach (AuctionItem mItem in mItems)
+		foreach (AuctionItem item in mItems)
 		{
-			if (mItem.mOrder == order)
+			if (item.mOrder == order)
 			{
-				PoolManager.DestroyCarUI(mItem.mCarRect.GetChild(0).gameObject);
-				PoolManager.DestroyAuctionItem(mItem.gameObject);
+				PoolManager.DestroyCarUI(item.mCarRect.GetChild(0).gameObject);
+				PoolManager.DestroyAuctionItem(item.gameObject);
 				// Safe to change the list only because the loop breaks right after.
-				mItems.Remove(mItem);
+				mItems.Remove(item);
 				break;
 			}
 		}
@@ -97,10 +96,10 @@ public class PanelAuctions : PanelMain
 	public override void Hide()
 	{
 		base.Hide();
-		foreach (AuctionItem mItem in mItems)
+		foreach (AuctionItem item in mItems)
 		{
-			mItem.mOrder.mNew = false;
-			mItem.SetBackground();
+			item.mOrder.mNew = false;
+			item.SetBackground();
 		}
 		Player.mNewAuctions = false;
 		Interface.mPanelTop.SetNew();
