@@ -127,36 +127,36 @@ public class PanelAuction : Panel
 		}
 		mOrder = order;
 		mAuctionItem = item;
-		RectTransform component = PoolManager.CreateCarUI(Content.GetItemUI("UI" + order.mCar).gameObject, mCarRect.transform, "UI" + order.mCar).GetComponent<RectTransform>();
-		component.anchoredPosition = Vector2.zero;
-		component.localScale = Vector2.one;
-		component.transform.Find("Mask").GetComponent<Image>().color = order.mColor;
+		RectTransform car = PoolManager.CreateCarUI(Content.GetItemUI("UI" + order.mCar).gameObject, mCarRect.transform, "UI" + order.mCar).GetComponent<RectTransform>();
+		car.anchoredPosition = Vector2.zero;
+		car.localScale = Vector2.one;
+		car.transform.Find("Mask").GetComponent<Image>().color = order.mColor;
 		mAuctionItem.mTiminig = false;
 		mStopped = false;
 		mPriceBase.text = Helper.ToCash(mOrder.mPrice);
 		mCoins.text = Helper.ToCoins(mOrder.mPrice);
 		// Picks two different buyer portraits; the loop needs Content.mClients to be at least 2 or
 		// it never ends.
-		int num = UnityEngine.Random.Range(0, Content.mClients);
-		int num2;
+		int client1 = UnityEngine.Random.Range(0, Content.mClients);
+		int client2;
 		do
 		{
-			num2 = UnityEngine.Random.Range(0, Content.mClients);
+			client2 = UnityEngine.Random.Range(0, Content.mClients);
 		}
-		while (num2 == num);
-		mClient1.sprite = Content.GetIcon("Client_" + num);
-		mClient2.sprite = Content.GetIcon("Client_" + num2);
+		while (client2 == client1);
+		mClient1.sprite = Content.GetIcon("Client_" + client1);
+		mClient2.sprite = Content.GetIcon("Client_" + client2);
 		// Each buyer's ceiling is 80%-110% of the order price, rounded to tens; e.g. price 1000
 		// gives a ceiling of 800 to 1100.
-		mClient1MaxPrice = Helper.RoundMultipleIntNoZero((int)((float)mOrder.mPrice * UnityEngine.Random.Range(0.8f, 1.1f)), 10);
-		mClient2MaxPrice = Helper.RoundMultipleIntNoZero((int)((float)mOrder.mPrice * UnityEngine.Random.Range(0.8f, 1.1f)), 10);
+		mClient1MaxPrice = Helper.RoundMultipleIntNoZero((int)(mOrder.mPrice * UnityEngine.Random.Range(0.8f, 1.1f)), 10);
+		mClient2MaxPrice = Helper.RoundMultipleIntNoZero((int)(mOrder.mPrice * UnityEngine.Random.Range(0.8f, 1.1f)), 10);
 		// Bidding opens at half the order price, e.g. 1000 opens at 500.
-		mPrice = Helper.RoundMultipleIntNoZero((int)((float)mOrder.mPrice * 0.5f), 10);
+		mPrice = Helper.RoundMultipleIntNoZero((int)(mOrder.mPrice * 0.5f), 10);
 		// A buyer raise is one fifth of the gap between the average ceiling and the opening bid;
 		// e.g. ceilings 900 and 1100 with an opening of 500 give (1000-500)/5 = 100.
-		mBitUpClientPrice = Helper.RoundMultipleIntNoZero((int)((float)((mClient1MaxPrice + mClient2MaxPrice) * 0.5f - (float)mPrice) / 5f), 10);
+		mBitUpClientPrice = Helper.RoundMultipleIntNoZero((int)(((mClient1MaxPrice + mClient2MaxPrice) * 0.5f - mPrice) / 5f), 10);
 		// A player raise is half a buyer raise, e.g. 50 when buyers raise by 100.
-		mBitUpPlayerPrice = Helper.RoundMultipleIntNoZero((int)((float)mBitUpClientPrice * 0.5f), 10);
+		mBitUpPlayerPrice = Helper.RoundMultipleIntNoZero((int)(mBitUpClientPrice * 0.5f), 10);
 		mPlayerPriceInfo.enabled = false;
 		mClient1PriceInfo.enabled = false;
 		mClient2PriceInfo.enabled = false;
