@@ -211,7 +211,7 @@ public class PanelEndOrder : Panel
             return 0;
         }
 
-        float rat = (float)value * 0.125f;
+        float rat = value * 0.125f;
         counter += rat > 0 ? Mathf.CeilToInt(rat) : Mathf.FloorToInt(rat);
 
         if (value > 0 && counter > value || value < 0 && counter < value)

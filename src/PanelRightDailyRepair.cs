@@ -14,7 +14,7 @@ public class PanelRightDailyRepair : PanelSide
 		mButton.onClick.AddListener(() => { ShowDailyRepair(); });
 		// Checked right away and then every gapBetweenUpdates seconds; the value is read once at
 		// Awake.
-		InvokeRepeating ("updateVisibility", 0.0f, (float)gapBetweenUpdates);
+		InvokeRepeating ("updateVisibility", 0.0f, gapBetweenUpdates);
 	}
 	
 	private void ShowDailyRepair()
