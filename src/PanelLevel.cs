@@ -49,9 +49,9 @@ public class PanelLevel : Panel
             }
         }
 
-        // ccc counts the parts of each owned licence's car that open at this level; a car is
+        // partCount counts the parts of each owned licence's car that open at this level; a car is
         // listed with those parts only when it has some.
-        int ccc = 0;
+        int partCount = 0;
         foreach(Licence licence in Career.mLicences)
         {
             if(licence.mBought == false)
@@ -60,17 +60,17 @@ public class PanelLevel : Panel
             }
             
             CarData car = CarData.Get(licence.mData.mCar);
-            ccc = 0;
+            partCount = 0;
 
             foreach(UnitData u in car.mParts)
             {
                 if(u.mLevel == Player.mLevel)
                 {
-                    ccc++;
+                    partCount++;
                 }
             }
 
-            if(ccc == 0)
+            if(partCount == 0)
             {
                 continue;
             }   
@@ -113,9 +113,9 @@ public class PanelLevel : Panel
 
     void RemoveItems()
 	{
-	    foreach(LevelItem licenceItem in mItems)
+	    foreach(LevelItem item in mItems)
 	    {
-            PoolManager.DestroyLevelItem(licenceItem.gameObject);
+            PoolManager.DestroyLevelItem(item.gameObject);
 	    }
 		mItems.Clear();
 	}
