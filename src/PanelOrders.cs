@@ -41,22 +41,22 @@ public class PanelOrders : PanelMain
 	public void Add(Order order)
 	{
 		GameObject item = PoolManager.CreateOrderItem(mItemsContent);
-		OrderItem items = item.GetComponent<OrderItem>();
+		OrderItem orderItem = item.GetComponent<OrderItem>();
 				
-		if(!Tutorial.mActive) { items.Set(order); }
-		else { items.SetTutorial(order); }
+		if(!Tutorial.mActive) { orderItem.Set(order); }
+		else { orderItem.SetTutorial(order); }
 		
-		mItems.Add(items);
+		mItems.Add(orderItem);
 		
 		// Keeps items ordered by mAvailableTime: the new item is moved before the first item with
 		// a later time, and stays last if there is none.
 		for(int i = 0; i < mItems.Count; i++)
 		{
-			if(mItems[i].mOrder.mAvailableTime > items.mOrder.mAvailableTime)
+			if(mItems[i].mOrder.mAvailableTime > orderItem.mOrder.mAvailableTime)
 			{
-				items.transform.SetSiblingIndex(i);
-				mItems.Remove(items);
-				mItems.Insert(i, items);
+				orderItem.transform.SetSiblingIndex(i);
+				mItems.Remove(orderItem);
+				mItems.Insert(i, orderItem);
 				break;
 			}
 		}

@@ -42,10 +42,10 @@ public class PanelStatistics : PanelMain
         item.transform.localScale = Vector3.one;
         item.transform.localPosition = Vector3.zero;
 
-        StatisticsItem taskItem = item.GetComponent<StatisticsItem>();
-        taskItem.Set(statistic);
+        StatisticsItem statisticsItem = item.GetComponent<StatisticsItem>();
+        statisticsItem.Set(statistic);
 
-        mItems.Add(taskItem);
+        mItems.Add(statisticsItem);
     }
 
     public override void Show()

@@ -47,13 +47,13 @@ public class PanelTest : Panel
         // order goes back to parking first.
         if (Player.mCar == null)
         { 
-            Order orderCar4 = new Order().GenerateTest(car, state);
+            Order order = new Order().GenerateTest(car, state);
             Player.mWorkshop.Show();
-            Player.mWorkshop.SetOrder(orderCar4);
+            Player.mWorkshop.SetOrder(order);
             Interface.mPanelRightSingle.onClick(new PanelRightSingle.EventClick(Interface.mPanelRightSingle.ToParking));
             Interface.mPanelRightSingle.Show();
             // The generated test order is taken out of Order.mList once placed in the workshop.
-            Order.mList.Remove(orderCar4);
+            Order.mList.Remove(order);
         }
         else
         {
