@@ -83,8 +83,7 @@ public class ChooseItem : MonoBehaviour
     {
         if (mOld)
         {
-            Color color = (selected) ? mYellowSelected : mYellowDark;
-            mImage.color = color;
+            mImage.color = (selected) ? mYellowSelected : mYellowDark;
         }
         else
         {

@@ -22,7 +22,7 @@ public class PanelBottom : PanelMain
 	public override void Show()
 	{
 		ShowSilent();
-		if ((bool)mAnimator && mAnimator.isInitialized)
+		if (mAnimator && mAnimator.isInitialized)
 		{
 			mAnimator.SetBool("state", true);
 		}
