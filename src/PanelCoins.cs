@@ -21,10 +21,10 @@ public class PanelCoins : PanelMain
 	{
 		foreach (Transform item in base.transform)
 		{
-			CoinItem component = item.GetComponent<CoinItem>();
-			if (component != null)
+			CoinItem coinItem = item.GetComponent<CoinItem>();
+			if (coinItem != null)
 			{
-				component.Set();
+				coinItem.Set();
 			}
 		}
 	}

@@ -30,10 +30,10 @@ public class PanelCoinsInstant : PanelMain
 	{
 		foreach (Transform item in base.transform)
 		{
-			CoinItem component = item.GetComponent<CoinItem>();
-			if (component != null)
+			CoinItem coinItem = item.GetComponent<CoinItem>();
+			if (coinItem != null)
 			{
-				component.Set();
+				coinItem.Set();
 			}
 		}
 	}
