@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.UI;
 
 /// <summary>
-/// Reward tile for a licence, tool, car or part; class name differs from its file name.
+/// Reward tile for a licence, tool, car or part.
 /// </summary>
 public class LevelItem : MonoBehaviour
 {
