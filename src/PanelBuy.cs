@@ -42,14 +42,10 @@ public class PanelBuy : Panel
 		if (Player.mLevel < requiredLevel)
 		{
 			mInfo.text += Localization.Get(TranslateState.RequiredPlayerLevel);
-			Text obj = mInfo;
-			string text = obj.text;
-			obj.text = text + "  " + requiredLevel + "\n";
+			mInfo.text += "  " + requiredLevel + "\n";
 		}
 		mInfo.text += Localization.Get(TranslateState.BonusWorkshopElement);
-		Text obj2 = mInfo;
-		string text2 = obj2.text;
-		obj2.text = text2 + ((bonus != 0) ? ("  +" + bonus + "%") : "  +0%");
+		mInfo.text += ((bonus != 0) ? ("  +" + bonus + "%") : "  +0%");
 	}
 
 	public void Set(LicenceData data, EventBuy buy)
@@ -72,9 +68,7 @@ public class PanelBuy : Panel
 		{
 			mInfo.text += "\n";
 			mInfo.text += Localization.Get(TranslateState.RequiredPlayerLevel);
-			Text obj = mInfo;
-			string text = obj.text;
-			obj.text = text + "  " + data.mLevel + "\n";
+			mInfo.text += "  " + data.mLevel + "\n";
 		}
 		mInfo.text += Localization.Get(data.mInfo);
 		SetButtons(false);
@@ -97,9 +91,7 @@ public class PanelBuy : Panel
 		{
 			mInfo.text += "\n";
 			mInfo.text += Localization.Get(TranslateState.RequiredPlayerLevel);
-			Text obj = mInfo;
-			string text = obj.text;
-			obj.text = text + "  " + data.mLevel + "\n";
+			mInfo.text += "  " + data.mLevel + "\n";
 		}
 		mInfo.text += Localization.Get(data.mInfo, data.mIndex + 1);
 		SetButtons(false);
