@@ -94,10 +94,10 @@ public class PanelEndOrder : Panel
         }
         // Order.mService is reset each time the summary is set up.
         Order.mService        = false;
-        RectTransform item     = PoolManager.CreateCarUI(Content.GetItemUI("UI" + Player.mCar.mOrder.mCar).gameObject, mCarRect.transform, "UI" + Player.mCar.mOrder.mCar).GetComponent<RectTransform>();
-        item.anchoredPosition  = Vector2.zero;
-        item.localScale        = Vector2.one;
-        Image mask             = item.transform.Find("Mask").GetComponent<Image>();
+        RectTransform car      = PoolManager.CreateCarUI(Content.GetItemUI("UI" + Player.mCar.mOrder.mCar).gameObject, mCarRect.transform, "UI" + Player.mCar.mOrder.mCar).GetComponent<RectTransform>();
+        car.anchoredPosition   = Vector2.zero;
+        car.localScale         = Vector2.one;
+        Image mask             = car.transform.Find("Mask").GetComponent<Image>();
         mask.color             = Player.mCar.mOrder.mColor;
         // The car is disabled while the summary runs and re-enabled in onAccept.
         Player.mCar.enabled    = false;
