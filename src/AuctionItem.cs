@@ -10,7 +10,7 @@ public class AuctionItem : MonoBehaviour
     /// When false, UpdateTime refreshes the label without counting down.
     /// </summary>
     [System.NonSerialized]
-    public bool mTiminig = true;
+    public bool mTiming = true;
     [System.NonSerialized]
     public Order mOrder;
     [System.NonSerialized]
@@ -69,7 +69,7 @@ public class AuctionItem : MonoBehaviour
             PoolManager.DestroyCarUI(mCarRect.GetChild(0).gameObject);
         }
 
-        mTiminig = true;
+        mTiming = true;
         mOrder = order;
         // The pool key must match the prefab name "UI" + car so the object can be reused later.
         GameObject car = PoolManager.CreateCarUI(Content.GetItemUI("UI" + order.mCar).gameObject, mCarRect.transform, "UI" + order.mCar);
@@ -121,7 +121,7 @@ public class AuctionItem : MonoBehaviour
     /// </summary>
     public bool UpdateTime()
     {
-        if (mTiminig)
+        if (mTiming)
         {
             mOrder.mAvailableTime--;
         }

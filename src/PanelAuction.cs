@@ -131,7 +131,7 @@ public class PanelAuction : Panel
 		car.anchoredPosition = Vector2.zero;
 		car.localScale = Vector2.one;
 		car.transform.Find("Mask").GetComponent<Image>().color = order.mColor;
-		mAuctionItem.mTiminig = false;
+		mAuctionItem.mTiming = false;
 		mStopped = false;
 		mPriceBase.text = Helper.ToCash(mOrder.mPrice);
 		mCoins.text = Helper.ToCoins(mOrder.mPrice);
@@ -327,7 +327,7 @@ public class PanelAuction : Panel
 	public override void Show()
 	{
 		base.Show();
-		mAuctionItem.mTiminig = false;
+		mAuctionItem.mTiming = false;
 		// First buyer bid comes immediately, so the player never opens the bidding.
 		StartCoroutine("ClientBidUp", 0);
 	}
@@ -407,7 +407,7 @@ public class PanelAuction : Panel
 	public void onCancel()
 	{
 		Hide();
-		mAuctionItem.mTiminig = true;
+		mAuctionItem.mTiming = true;
 		Interface.mPanelAuctions.Remove(mOrder);
 		Audio.PlayOneTime(SoundType.Tap);
 	}
